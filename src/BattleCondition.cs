@@ -1,0 +1,6 @@
+public enum BattleCondition
+{
+	Lose = 0,
+	Win,
+	Draw,
+}

@@ -1,0 +1,11 @@
+using Nettention.Proud;
+
+public enum BillingThreadType
+{
+	Init = 0,
+	verify,
+	consume,
+	coupon,
+	crossPromotion,
+	max,
+}

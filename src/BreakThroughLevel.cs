@@ -1,0 +1,11 @@
+public enum BreakThroughLevel
+{
+	_0 = 0,
+	_1,
+	_2,
+	_3,
+	_4,
+	_5,
+	_6,
+	TotalCount,
+}

@@ -1,0 +1,7 @@
+using Nettention.Proud;
+
+public struct ChallengeMissionInfo
+{
+	public short count;
+	public int ID;
+}

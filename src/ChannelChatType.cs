@@ -1,0 +1,5 @@
+public enum ChannelChatType
+{
+	System = 0,
+	Chat,
+}

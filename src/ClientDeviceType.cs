@@ -1,0 +1,7 @@
+using Nettention.Proud;
+
+public enum ClientDeviceType
+{
+	iOS = 0,
+	Android,
+}

@@ -1,0 +1,6 @@
+public enum CompleteStatus
+{
+	Playing,
+	Reward,
+	Complete,
+}

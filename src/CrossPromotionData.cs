@@ -1,0 +1,5 @@
+public struct CrossPromotionData
+{
+	public string targetUserPID;
+	public string achievementCode;
+}

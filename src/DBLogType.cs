@@ -1,0 +1,10 @@
+using Nettention.Proud;
+
+public enum DBLogType
+{
+	Resource,
+	Equipment,
+	Unit,
+	UserLogin,
+	Max
+}

@@ -1,0 +1,6 @@
+public enum EngraveType
+{
+	None = 0,
+	Pve,
+	Pvp
+}

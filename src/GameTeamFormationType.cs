@@ -1,0 +1,7 @@
+public enum GameTeamFormationType
+{
+	Standard = 0,
+	Offensive,
+	Defensive,
+	TotalCount
+};

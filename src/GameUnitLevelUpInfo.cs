@@ -1,0 +1,8 @@
+using Nettention.Proud;
+using System;
+
+public struct GameUnitLevelUpInfo
+{
+	public Guid unitUUID;
+	public int resultUnitExp;
+}

@@ -1,0 +1,7 @@
+using Nettention.Proud;
+
+public struct GuildBattleRoughStatusInfo
+{
+	public short clear_status;
+	public short attack_status;
+}

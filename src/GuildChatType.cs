@@ -1,0 +1,7 @@
+using Nettention.Proud;
+
+public enum GuildChatType
+{
+	System = 0,
+	Chat
+}

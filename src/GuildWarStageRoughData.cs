@@ -1,0 +1,5 @@
+public struct GuildWarStageRoughData
+{
+	public short stageIndex;
+	public GuildBattleStageCondition stageCondition;
+}

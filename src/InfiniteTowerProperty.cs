@@ -1,0 +1,10 @@
+public enum InfiniteTowerProperty
+{
+	None = 0,
+	Light,
+	Dark,
+	Natural,
+	Creative,
+	Destructive,
+	Max
+}
