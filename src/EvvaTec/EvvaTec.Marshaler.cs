@@ -31,6 +31,19 @@ namespace EvvaTec
             msg.Write((int)p.Kind);
         }
 
+        public static void Read(Message msg, out DateTime p)
+        {
+            int year, month, day, hour, minute, second, kind;
+            msg.Read(out year);
+            msg.Read(out month);
+            msg.Read(out day);
+            msg.Read(out hour);
+            msg.Read(out minute);
+            msg.Read(out second);
+            msg.Read(out kind);
+            p = new DateTime(year, month, day, hour, minute, second, (DateTimeKind)kind);
+        }
+
         #endregion
 
         #region inner class

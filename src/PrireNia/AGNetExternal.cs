@@ -2,354 +2,6 @@ using System;
 using System.Collections.Generic;
 using Nettention.Proud;
 
-namespace PrireNia
-{
-	using global::System;
-	using global::Nettention.Proud;
-	
-	/// <summary>
-	/// Stub class of C2S_Server [S2C] interface.
-	/// Note: All concrete stub classes inherit <see cref="global::Nettention.Proud.RmiStub"/> class.
-	/// </summary>
-	public partial class Stub : global::Nettention.Proud.RmiStub
-	{
-		//////////////////////
-		// All user stub delegate type declarations
-		//////////////////////
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitInventoryBuySlotOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitInventoryBuySlotOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , short inventoryLimitCount , int useJewel , int ownJewel );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitInventoryGetUnitOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitInventoryGetUnitOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , Guid unitUUID , GameUnitInfo gameUnit );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitInventoryListOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitInventoryListOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , global::System.Collections.Generic.List<GameUnitInfo> unitList , short inventoryLimitCount );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitInventoryPutUnitOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitInventoryPutUnitOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , Guid unitUUID , GameUnitInfo inventoryUnit );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitLibraryDeleteOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitLibraryDeleteOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , long boardIndex , int referenceIndex );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitLibraryEvaluateOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitLibraryEvaluateOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int referenceIndex , int evaluate );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitLibraryGoodOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitLibraryGoodOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , long boardIndex , int referenceIndex , short goodCount );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitLibraryListOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitLibraryListOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int referenceIndex , global::System.Collections.Generic.List<UnitLibraryData> boardDatas , short goodCount , UnitLibraryEvaluation evalution );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnitLibraryWriteOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnitLibraryWriteOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , UnitLibraryData boardData );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnityStageClearByClearTicketOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnityStageClearByClearTicketOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , global::System.Collections.Generic.List<SpecialStageClearByTicketInfo> clearInfoList , StaminaInfo staminaInfo , int ownClearTicketCount , int ownJewel , StagePlayCountInfo stagePlayCountInfo , ChallengeMissionInfo missionInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnityStageClearOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnityStageClearOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , UnityStageClearInfo clearInfo , StaminaInfo staminaInfo , StagePlayCountInfo stagePlayCountInfo , ChallengeMissionInfo missionInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnityStagePlayCountRefillByJewelOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnityStagePlayCountRefillByJewelOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int ownJewel , StagePlayCountInfo stagePlayCountInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUnityStageStartOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUnityStageStartOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int area , int stage , BattleStageLevel stageLevel , int ingameMoney , StaminaInfo staminaInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestUserUUIDByNicknameOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestUserUUIDByNicknameOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , Guid uuid );
-		
-		/// <summary>
-		/// Delegate for CG_RequestVisitLobbyInfoOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestVisitLobbyInfoOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , VisitLobbyInfo lobbyInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestWeekStageClearByClearTicketOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestWeekStageClearByClearTicketOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , global::System.Collections.Generic.List<SpecialStageClearByTicketInfo> clearInfoList , StaminaInfo staminaInfo , int ownClearTicketCount , int ownJewel , StagePlayCountInfo stagePlayCountInfo , ChallengeMissionInfo missionInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestWeekStageClearOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestWeekStageClearOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , WeekStageClearInfo clearInfo , StaminaInfo staminaInfo , StagePlayCountInfo stagePlayCountInfo , ChallengeMissionInfo missionInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestWeekStageOpenByJewelOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestWeekStageOpenByJewelOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , short openAreaIndex , int remainSec , int ownJewel );
-		
-		/// <summary>
-		/// Delegate for CG_RequestWeekStageOpenInfoOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestWeekStageOpenInfoOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , short openAreaIndex , int remainSec );
-		
-		/// <summary>
-		/// Delegate for CG_RequestWeekStagePlayCountRefillByJewelOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestWeekStagePlayCountRefillByJewelOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int ownJewel , StagePlayCountInfo stagePlayCountInfo );
-		
-		/// <summary>
-		/// Delegate for CG_RequestWeekStageStartOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestWeekStageStartOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int area , int stage , BattleStageLevel stageLevel , int ingameMoney , StaminaInfo staminaInfo , int goldKeyItemCount );
-		
-		/// <summary>
-		/// Delegate for CG_RequestWorldInfoOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_RequestWorldInfoOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , string fenretoPlayerID , bool findUser , string UserName , int userExp , int worldID );
-		
-		/// <summary>
-		/// Delegate for CG_ReuqestGuideMissionActionOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_ReuqestGuideMissionActionOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , GuideMissionData guideMissionData );
-		
-		/// <summary>
-		/// Delegate for CG_SellEquipmentOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_SellEquipmentOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , global::System.Collections.Generic.List<Guid> soldEquipmentList , long soldGold , long ownGold );
-		
-		/// <summary>
-		/// Delegate for CG_SellItemOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_SellItemOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , long soldGold , long ownGold , global::System.Collections.Generic.List<SellItemInfo> itemList );
-		
-		/// <summary>
-		/// Delegate for CG_SellUnitOK. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool CG_SellUnitOKDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , Guid unitUUID , int soldGold , long ownGold , int ownMultipiece );
-		
-		/// <summary>
-		/// Delegate for GC_ForceLogout. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool GC_ForceLogoutDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , PacketError error );
-		
-		/// <summary>
-		/// Delegate for GC_NotifyAchievementComplete. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool GC_NotifyAchievementCompleteDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , global::System.Collections.Generic.List<AchievementData> completeAchievementList , global::System.Collections.Generic.List<MissionData> completeMissionList , global::System.Collections.Generic.List<EtcMissionData> completeEtcMissionList , GuideMissionData completeGuideMissionInfo , global::System.Collections.Generic.List<FestivalResult> completeFestival );
-		
-		/// <summary>
-		/// Delegate for GC_NotifyGameUnitLevelUp. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool GC_NotifyGameUnitLevelUpDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , global::System.Collections.Generic.List<GameUnitLevelUpInfo> levelUpUnitList );
-		
-		/// <summary>
-		/// Delegate for GC_NotifySecretShopAppear. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool GC_NotifySecretShopAppearDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , bool firstAppear , int remainDisappearSec );
-		
-		/// <summary>
-		/// Delegate for GC_NotifyUserExpUpdate. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool GC_NotifyUserExpUpdateDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int currentExp );
-		
-		/// <summary>
-		/// Delegate for GC_NotifyUserLevelUp. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool GC_NotifyUserLevelUpDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , UserLevelUpInfo levelUpInfo , StaminaInfo staminaInfo );
-		
-		/// <summary>
-		/// Delegate for GC_NotifyUserVIPExpUpdate. <br>
-		/// You must implement and attach the delegate in order to get notifies
-		/// about remote method invocation. <br>
-		/// You must not call to <see cref="global::Nettention.Proud.RmiStub.SetCallbackInterval"/> method with this function.<br>
-		/// </summary>
-		/// <param name="remote">Sent Host Tag.</param>
-		/// <param name="rmiContext">You may set the parameter to what you passed to RpcProxy method. null if no parameter is passed to RpcProxy.</param>
-		public delegate bool GC_NotifyUserVIPExpUpdateDelegate(global::Nettention.Proud.HostID remote, global::Nettention.Proud.RmiContext rmiContext , int vipExp , bool levelUp , StaminaInfo staminaInfo , StagePlayCountInfo stagePlayCountInfo );
-		
-	} // end of class Stub
-} // end of namespace
-
 namespace AGNetRelayC2R
 {
 	using global::System;
@@ -441,6 +93,37 @@ namespace AGNetRelayC2R
 		/// </returns>
 		public override bool ProcessReceivedMessage( global::Nettention.Proud.ReceivedMessage pa, object hostTag)
 		{
+			HostID remote = pa.RemoteHostID;
+			if( remote == HostID.HostID_None )
+			{
+				ShowUnknownHostIDWarning(remote);
+			}
+			global::Nettention.Proud.Message __msg = pa.ReadOnlyMessage;
+			int tempReadOffset = __msg.ReadOffset;
+			global::Nettention.Proud.RmiID ridTemp = new global::Nettention.Proud.RmiID();
+			if (__msg.Read(out ridTemp) == false)
+			{
+				// An invalid Rmi ID is detected.
+				__msg.ReadOffset = tempReadOffset;
+				return false;
+			}
+			switch( ridTemp )
+			{
+				case Common.CR_RequestRelayLogin: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					Guid userUUID; global::Nettention.Proud.Marshaler.Read(__msg, out userUUID);
+					Guid roomUUID; global::Nettention.Proud.Marshaler.Read(__msg, out roomUUID);
+					core.PostCheckReadMessage(__msg, RmiName_CR_RequestRelayLogin);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CR_RequestRelayLogin; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CR_RequestRelayLogin( remote, rmiContext , userUUID , roomUUID );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CR_RequestRelayLogin);
+				}
+				break;
+				default:
+					__msg.ReadOffset = tempReadOffset;
+					return false;
+			}
 			return true;
 		}
 		

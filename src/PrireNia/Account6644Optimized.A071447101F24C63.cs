@@ -92,7 +92,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendPointSendAllOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
+        public bool CG_RequestFriendPointSendAllOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
         {
 
 
@@ -116,7 +116,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendPointSendAllOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
+        public bool CG_RequestFriendPointSendAllOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
         {
 
 
@@ -137,7 +137,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendPointRewardAllOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
+        public bool CG_RequestFriendPointRewardAllOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
         {
 
 
@@ -161,7 +161,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendPointRewardAllOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
+        public bool CG_RequestFriendPointRewardAllOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendInfo> requestFriendList, int getPoint, int ownFriendPoint)
         {
 
 
@@ -182,7 +182,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendChatEnterOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendChatInfo> chatList)
+        public bool CG_RequestFriendChatEnterOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendChatInfo> chatList)
         {
 
 
@@ -204,7 +204,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendChatEnterOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendChatInfo> chatList)
+        public bool CG_RequestFriendChatEnterOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendChatInfo> chatList)
         {
 
 
@@ -223,7 +223,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendChatListOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendChatInfo> chatList)
+        public bool CG_RequestFriendChatListOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendChatInfo> chatList)
         {
 
 
@@ -245,7 +245,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestFriendChatListOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.FriendChatInfo> chatList)
+        public bool CG_RequestFriendChatListOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<FriendChatInfo> chatList)
         {
 
 
@@ -264,7 +264,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestPerfectClearInfoOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.PerfectClearInfo> perfectClearInfoList, EvvaTec.LobbyRedDot_EquipmentMissionInfo equipmentMissionInfo)
+        public bool CG_RequestPerfectClearInfoOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<PerfectClearInfo> perfectClearInfoList, LobbyRedDot_EquipmentMissionInfo equipmentMissionInfo)
         {
 
 
@@ -287,7 +287,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestPerfectClearInfoOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.PerfectClearInfo> perfectClearInfoList, EvvaTec.LobbyRedDot_EquipmentMissionInfo equipmentMissionInfo)
+        public bool CG_RequestPerfectClearInfoOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<PerfectClearInfo> perfectClearInfoList, LobbyRedDot_EquipmentMissionInfo equipmentMissionInfo)
         {
 
 
@@ -647,7 +647,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampInfoOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, EvvaTec.ArenaCampInfoData arenaCampInfoData, EvvaTec.StaminaInfo staminaInfo, int rewardSoulStone, int ownSoulStone)
+        public bool CG_RequestArenaCampInfoOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, ArenaCampInfoData arenaCampInfoData, StaminaInfo staminaInfo, int rewardSoulStone, int ownSoulStone)
         {
 
 
@@ -672,7 +672,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampInfoOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EvvaTec.ArenaCampInfoData arenaCampInfoData, EvvaTec.StaminaInfo staminaInfo, int rewardSoulStone, int ownSoulStone)
+        public bool CG_RequestArenaCampInfoOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, ArenaCampInfoData arenaCampInfoData, StaminaInfo staminaInfo, int rewardSoulStone, int ownSoulStone)
         {
 
 
@@ -694,7 +694,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampOpponentSearchOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, EvvaTec.ArenaCampOpponentInfo opponentInfo, int ownGold)
+        public bool CG_RequestArenaCampOpponentSearchOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, ArenaCampOpponentInfo opponentInfo, int ownGold)
         {
 
 
@@ -717,7 +717,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampOpponentSearchOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EvvaTec.ArenaCampOpponentInfo opponentInfo, int ownGold)
+        public bool CG_RequestArenaCampOpponentSearchOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, ArenaCampOpponentInfo opponentInfo, int ownGold)
         {
 
 
@@ -737,7 +737,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampMatchStartOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, int ingameGold, EvvaTec.StaminaInfo staminaInfo)
+        public bool CG_RequestArenaCampMatchStartOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, int ingameGold, StaminaInfo staminaInfo)
         {
 
 
@@ -760,7 +760,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampMatchStartOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, int ingameGold, EvvaTec.StaminaInfo staminaInfo)
+        public bool CG_RequestArenaCampMatchStartOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, int ingameGold, StaminaInfo staminaInfo)
         {
 
 
@@ -780,7 +780,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampMatchClearOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, bool youWin, EvvaTec.ArenaCampResultData arenaCampResult, EvvaTec.StaminaInfo staminaInfo, int ownSoulStone)
+        public bool CG_RequestArenaCampMatchClearOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, bool youWin, ArenaCampResultData arenaCampResult, StaminaInfo staminaInfo, int ownSoulStone)
         {
 
 
@@ -805,7 +805,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampMatchClearOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, bool youWin, EvvaTec.ArenaCampResultData arenaCampResult, EvvaTec.StaminaInfo staminaInfo, int ownSoulStone)
+        public bool CG_RequestArenaCampMatchClearOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, bool youWin, ArenaCampResultData arenaCampResult, StaminaInfo staminaInfo, int ownSoulStone)
         {
 
 
@@ -827,7 +827,7 @@ namespace PrireNia
         }
 
 
-        public bool CG_RequestArenaCampMatchRecordListOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EvvaTec.ArenaCampRecordData> recordList)
+        public bool CG_RequestArenaCampMatchRecordListOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<ArenaCampRecordData> recordList)
         {
 
 

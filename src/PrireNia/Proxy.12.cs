@@ -55,7 +55,7 @@ Nettention.Proud.Marshaler.Write(__msg, ownGold);
 		public bool CG_RequestRestaurantRewardOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.ItemResultInfo itemResultInfo )
+			ItemResultInfo itemResultInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -71,7 +71,7 @@ EvvaTec.Marshaler.Write(__msg, itemResultInfo);
 		public bool CG_RequestRestaurantRewardOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.ItemResultInfo itemResultInfo )
+			ItemResultInfo itemResultInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -86,7 +86,7 @@ EvvaTec.Marshaler.Write(__msg, itemResultInfo);
 		public bool CG_RequestRestaurantImmediatelyRewardOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.ItemResultInfo itemResultInfo ,
+			ItemResultInfo itemResultInfo ,
 			System.Int32 ownGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -104,7 +104,7 @@ Nettention.Proud.Marshaler.Write(__msg, ownGold);
 		public bool CG_RequestRestaurantImmediatelyRewardOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.ItemResultInfo itemResultInfo ,
+			ItemResultInfo itemResultInfo ,
 			System.Int32 ownGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -222,7 +222,7 @@ Nettention.Proud.Marshaler.Write(__msg, ownJewel);
 		public bool CG_RequestMercenaryInfoOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.MercenaryInfo info )
+			MercenaryInfo info )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -238,7 +238,7 @@ EvvaTec.Marshaler.Write(__msg, info);
 		public bool CG_RequestMercenaryInfoOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.MercenaryInfo info )
+			MercenaryInfo info )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -288,7 +288,7 @@ Nettention.Proud.Marshaler.Write(__msg, ownFriendPoint);
 		public bool CG_RequestMercenaryRecommandListOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.MercenaryInfo> mercenaryList )
+			System.Collections.Generic.List<MercenaryInfo> mercenaryList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -304,7 +304,7 @@ EvvaTec.Marshaler.Write(__msg, mercenaryList);
 		public bool CG_RequestMercenaryRecommandListOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.MercenaryInfo> mercenaryList )
+			System.Collections.Generic.List<MercenaryInfo> mercenaryList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -350,7 +350,7 @@ Nettention.Proud.Marshaler.Write(__msg, ownJewel);
 		public bool CG_RequestDecorationInfoOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.DecorationInfo> decoration )
+			System.Collections.Generic.List<DecorationInfo> decoration )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -366,7 +366,7 @@ EvvaTec.Marshaler.Write(__msg, decoration);
 		public bool CG_RequestDecorationInfoOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.DecorationInfo> decoration )
+			System.Collections.Generic.List<DecorationInfo> decoration )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -385,7 +385,7 @@ EvvaTec.Marshaler.Write(__msg, decoration);
 			System.Int32 combineItem_Count ,
 			System.Int32 rewardItem ,
 			System.Int32 rewardItem_Count ,
-			PrireNia.ItemType type ,
+			ItemType type ,
 			System.Int32 ownMoney )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -411,7 +411,7 @@ Nettention.Proud.Marshaler.Write(__msg, ownMoney);
 			System.Int32 combineItem_Count ,
 			System.Int32 rewardItem ,
 			System.Int32 rewardItem_Count ,
-			PrireNia.ItemType type ,
+			ItemType type ,
 			System.Int32 ownMoney )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
@@ -432,7 +432,7 @@ Nettention.Proud.Marshaler.Write(__msg, ownMoney);
 		public bool CG_RequestVisitLobbyInfoOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.VisitLobbyInfo lobbyInfo )
+			VisitLobbyInfo lobbyInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -448,7 +448,7 @@ EvvaTec.Marshaler.Write(__msg, lobbyInfo);
 		public bool CG_RequestVisitLobbyInfoOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			PrireNia.VisitLobbyInfo lobbyInfo )
+			VisitLobbyInfo lobbyInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -463,7 +463,7 @@ EvvaTec.Marshaler.Write(__msg, lobbyInfo);
 		public bool CG_RequestFriendListOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> friendInfoList )
+			System.Collections.Generic.List<FriendInfo> friendInfoList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -479,7 +479,7 @@ EvvaTec.Marshaler.Write(__msg, friendInfoList);
 		public bool CG_RequestFriendListOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> friendInfoList )
+			System.Collections.Generic.List<FriendInfo> friendInfoList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -494,8 +494,8 @@ EvvaTec.Marshaler.Write(__msg, friendInfoList);
 		public bool CG_RequestFriendRecommendListOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> requestFriendList ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> recommendFriendList )
+			System.Collections.Generic.List<FriendInfo> requestFriendList ,
+			System.Collections.Generic.List<FriendInfo> recommendFriendList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -512,8 +512,8 @@ EvvaTec.Marshaler.Write(__msg, recommendFriendList);
 		public bool CG_RequestFriendRecommendListOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> requestFriendList ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> recommendFriendList )
+			System.Collections.Generic.List<FriendInfo> requestFriendList ,
+			System.Collections.Generic.List<FriendInfo> recommendFriendList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -529,7 +529,7 @@ EvvaTec.Marshaler.Write(__msg, recommendFriendList);
 		public bool CG_RequestFriendSearchNameOK(
 			Nettention.Proud.HostID remote, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> searchUserList )
+			System.Collections.Generic.List<FriendInfo> searchUserList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -545,7 +545,7 @@ EvvaTec.Marshaler.Write(__msg, searchUserList);
 		public bool CG_RequestFriendSearchNameOK(
 			Nettention.Proud.HostID[] remotes, 
 			Nettention.Proud.RmiContext rmiContext ,
-			System.Collections.Generic.List<PrireNia.FriendInfo> searchUserList )
+			System.Collections.Generic.List<FriendInfo> searchUserList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message();
 			__msg.SimplePacketMode = base.core.IsSimplePacketMode();

@@ -29,7 +29,7 @@ namespace PrireNia
 /// the array overload returns, so both forms put the same bytes on the wire. Every later
 /// single-host overload follows this pattern except the field-boss start reply.
 /// </summary>
-public bool CG_CommonCancel( HostID remote, RmiContext rmiContext , RmiID packetID , string packetName , EvvaTec.PacketError error ) { return CG_CommonCancel( new HostID[] { remote} , rmiContext , packetID , packetName , error); }
+public bool CG_CommonCancel( HostID remote, RmiContext rmiContext , RmiID packetID , string packetName , PacketError error ) { return CG_CommonCancel( new HostID[] { remote} , rmiContext , packetID , packetName , error); }
 
 
 /// <summary>
@@ -38,7 +38,7 @@ public bool CG_CommonCancel( HostID remote, RmiContext rmiContext , RmiID packet
 /// in the order they were written, so any reordering or insertion here must be matched where the
 /// packet is read.
 /// </summary>
-public bool CG_CommonCancel( HostID[] remotes, RmiContext rmiContext , RmiID packetID , string packetName , EvvaTec.PacketError error)
+public bool CG_CommonCancel( HostID[] remotes, RmiContext rmiContext , RmiID packetID , string packetName , PacketError error)
 {
 Message __msg=new Message();
 // The message takes the core's current mode so the packet is built the way the core is running.
@@ -59,14 +59,14 @@ EvvaTec.Marshaler.Write(__msg, error);
 
 
 
-public bool GC_ForceLogout( HostID remote, RmiContext rmiContext , EvvaTec.PacketError error ) { return GC_ForceLogout( new HostID[] { remote} , rmiContext , error); }
+public bool GC_ForceLogout( HostID remote, RmiContext rmiContext , PacketError error ) { return GC_ForceLogout( new HostID[] { remote} , rmiContext , error); }
 
 
 /// <summary>
 /// Tells the client it is being logged out, with only the error as the reason; the layout is 17002
 /// followed by error.
 /// </summary>
-public bool GC_ForceLogout( HostID[] remotes, RmiContext rmiContext , EvvaTec.PacketError error)
+public bool GC_ForceLogout( HostID[] remotes, RmiContext rmiContext , PacketError error)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -77,7 +77,7 @@ EvvaTec.Marshaler.Write(__msg, error);
 } //end of send
 
 
-public bool CG_LoginOK( HostID remote, RmiContext rmiContext , GameLoginInfo loginInfo , EvvaTec.LoginUserType userType , long openContentValue , short channel , int sessionKey ) { return CG_LoginOK( new HostID[] { remote} , rmiContext , loginInfo , userType , openContentValue , channel , sessionKey); }
+public bool CG_LoginOK( HostID remote, RmiContext rmiContext , GameLoginInfo loginInfo , LoginUserType userType , long openContentValue , short channel , int sessionKey ) { return CG_LoginOK( new HostID[] { remote} , rmiContext , loginInfo , userType , openContentValue , channel , sessionKey); }
 
 
 /// <summary>
@@ -85,7 +85,7 @@ public bool CG_LoginOK( HostID remote, RmiContext rmiContext , GameLoginInfo log
 /// sessionKey. Widths matter: openContentValue goes through the long overload and channel through
 /// the short one. Changing a parameter's type changes how many bytes the reader must consume.
 /// </summary>
-public bool CG_LoginOK( HostID[] remotes, RmiContext rmiContext , GameLoginInfo loginInfo , EvvaTec.LoginUserType userType , long openContentValue , short channel , int sessionKey)
+public bool CG_LoginOK( HostID[] remotes, RmiContext rmiContext , GameLoginInfo loginInfo , LoginUserType userType , long openContentValue , short channel , int sessionKey)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -100,14 +100,14 @@ Nettention.Proud.Marshaler.Write(__msg, sessionKey);
 } //end of send
 
 
-public bool CG_LoginInstantlyOK( HostID remote, RmiContext rmiContext , GameLoginInfo loginInfo , EvvaTec.LoginUserType userType , short channel ) { return CG_LoginInstantlyOK( new HostID[] { remote} , rmiContext , loginInfo , userType , channel); }
+public bool CG_LoginInstantlyOK( HostID remote, RmiContext rmiContext , GameLoginInfo loginInfo , LoginUserType userType , short channel ) { return CG_LoginInstantlyOK( new HostID[] { remote} , rmiContext , loginInfo , userType , channel); }
 
 
 /// <summary>
 /// Starts like the full login reply with loginInfo and userType, but channel follows directly.
 /// There is no openContentValue or sessionKey, so a reader of 17004 must not expect them.
 /// </summary>
-public bool CG_LoginInstantlyOK( HostID[] remotes, RmiContext rmiContext , GameLoginInfo loginInfo , EvvaTec.LoginUserType userType , short channel)
+public bool CG_LoginInstantlyOK( HostID[] remotes, RmiContext rmiContext , GameLoginInfo loginInfo , LoginUserType userType , short channel)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -154,14 +154,14 @@ RmiID __rmiID = (RmiID)17006;
 
 
 
-public bool CG_HeartbeatOK( HostID remote, RmiContext rmiContext , EvvaTec.StaminaInfo staminaInfo ) { return CG_HeartbeatOK( new HostID[] { remote} , rmiContext , staminaInfo); }
+public bool CG_HeartbeatOK( HostID remote, RmiContext rmiContext , StaminaInfo staminaInfo ) { return CG_HeartbeatOK( new HostID[] { remote} , rmiContext , staminaInfo); }
 
 
 /// <summary>
 /// Heartbeat reply: the stamina state is written as one AGNet-marshalled StaminaInfo after ID
 /// 17007.
 /// </summary>
-public bool CG_HeartbeatOK( HostID[] remotes, RmiContext rmiContext , EvvaTec.StaminaInfo staminaInfo)
+public bool CG_HeartbeatOK( HostID[] remotes, RmiContext rmiContext , StaminaInfo staminaInfo)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -196,13 +196,13 @@ Nettention.Proud.Marshaler.Write(__msg, worldID);
 } //end of send
 
 
-public bool CG_RegisterUserOK( HostID remote, RmiContext rmiContext , EvvaTec.AuthUserInfo user ) { return CG_RegisterUserOK( new HostID[] { remote} , rmiContext , user); }
+public bool CG_RegisterUserOK( HostID remote, RmiContext rmiContext , AuthUserInfo user ) { return CG_RegisterUserOK( new HostID[] { remote} , rmiContext , user); }
 
 
 /// <summary>
 /// Registration reply: the AuthUserInfo is the only field after 17009.
 /// </summary>
-public bool CG_RegisterUserOK( HostID[] remotes, RmiContext rmiContext , EvvaTec.AuthUserInfo user)
+public bool CG_RegisterUserOK( HostID[] remotes, RmiContext rmiContext , AuthUserInfo user)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -270,14 +270,14 @@ Nettention.Proud.Marshaler.Write(__msg, currentExp);
 } //end of send
 
 
-public bool GC_NotifyUserLevelUp( HostID remote, RmiContext rmiContext , EvvaTec.UserLevelUpInfo levelUpInfo , EvvaTec.StaminaInfo staminaInfo ) { return GC_NotifyUserLevelUp( new HostID[] { remote} , rmiContext , levelUpInfo , staminaInfo); }
+public bool GC_NotifyUserLevelUp( HostID remote, RmiContext rmiContext , UserLevelUpInfo levelUpInfo , StaminaInfo staminaInfo ) { return GC_NotifyUserLevelUp( new HostID[] { remote} , rmiContext , levelUpInfo , staminaInfo); }
 
 
 /// <summary>
 /// Level-up notice under 17013: levelUpInfo and then staminaInfo, so the new level and the stamina
 /// state arrive in one packet.
 /// </summary>
-public bool GC_NotifyUserLevelUp( HostID[] remotes, RmiContext rmiContext , EvvaTec.UserLevelUpInfo levelUpInfo , EvvaTec.StaminaInfo staminaInfo)
+public bool GC_NotifyUserLevelUp( HostID[] remotes, RmiContext rmiContext , UserLevelUpInfo levelUpInfo , StaminaInfo staminaInfo)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -289,14 +289,14 @@ EvvaTec.Marshaler.Write(__msg, staminaInfo);
 } //end of send
 
 
-public bool GC_NotifyUserVIPExpUpdate( HostID remote, RmiContext rmiContext , int vipExp , bool levelUp, EvvaTec.StaminaInfo staminaInfo, EvvaTec.StagePlayCountInfo stagePlayCountInfo ) { return GC_NotifyUserVIPExpUpdate( new HostID[] { remote} , rmiContext , vipExp , levelUp, staminaInfo, stagePlayCountInfo); }
+public bool GC_NotifyUserVIPExpUpdate( HostID remote, RmiContext rmiContext , int vipExp , bool levelUp, StaminaInfo staminaInfo, StagePlayCountInfo stagePlayCountInfo ) { return GC_NotifyUserVIPExpUpdate( new HostID[] { remote} , rmiContext , vipExp , levelUp, staminaInfo, stagePlayCountInfo); }
 
 
 /// <summary>
 /// VIP notice under 17014. vipExp and levelUp go through ProudNet, then staminaInfo and
 /// stagePlayCountInfo through AGNet. All four are written even when levelUp is false.
 /// </summary>
-public bool GC_NotifyUserVIPExpUpdate( HostID[] remotes, RmiContext rmiContext , int vipExp , bool levelUp, EvvaTec.StaminaInfo staminaInfo, EvvaTec.StagePlayCountInfo stagePlayCountInfo)
+public bool GC_NotifyUserVIPExpUpdate( HostID[] remotes, RmiContext rmiContext , int vipExp , bool levelUp, StaminaInfo staminaInfo, StagePlayCountInfo stagePlayCountInfo)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -310,14 +310,14 @@ EvvaTec.Marshaler.Write(__msg, stagePlayCountInfo);
 } //end of send
 
 
-public bool CG_RequestOwnStoryStageListOK( HostID remote, RmiContext rmiContext , System.Collections.Generic.List<EvvaTec.StoryStageInfo> stageInfo ) { return CG_RequestOwnStoryStageListOK( new HostID[] { remote} , rmiContext , stageInfo); }
+public bool CG_RequestOwnStoryStageListOK( HostID remote, RmiContext rmiContext , System.Collections.Generic.List<StoryStageInfo> stageInfo ) { return CG_RequestOwnStoryStageListOK( new HostID[] { remote} , rmiContext , stageInfo); }
 
 
 /// <summary>
 /// The story-stage list is written by a single AGNet marshaler call under 17015; how the list is
 /// encoded is decided by that overload.
 /// </summary>
-public bool CG_RequestOwnStoryStageListOK( HostID[] remotes, RmiContext rmiContext , System.Collections.Generic.List<EvvaTec.StoryStageInfo> stageInfo)
+public bool CG_RequestOwnStoryStageListOK( HostID[] remotes, RmiContext rmiContext , System.Collections.Generic.List<StoryStageInfo> stageInfo)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -328,7 +328,7 @@ EvvaTec.Marshaler.Write(__msg, stageInfo);
 } //end of send
 
 
-public bool CG_RequestStoryStageStartOK( HostID remote, RmiContext rmiContext , int area , int stage , EvvaTec.BattleStageLevel stageLevel , int ingameMoney , EvvaTec.StaminaInfo staminaInfo ) { return CG_RequestStoryStageStartOK( new HostID[] { remote} , rmiContext , area , stage , stageLevel , ingameMoney , staminaInfo); }
+public bool CG_RequestStoryStageStartOK( HostID remote, RmiContext rmiContext , int area , int stage , BattleStageLevel stageLevel , int ingameMoney , StaminaInfo staminaInfo ) { return CG_RequestStoryStageStartOK( new HostID[] { remote} , rmiContext , area , stage , stageLevel , ingameMoney , staminaInfo); }
 
 
 /// <summary>
@@ -336,7 +336,7 @@ public bool CG_RequestStoryStageStartOK( HostID remote, RmiContext rmiContext , 
 /// 3 and stage 5, the ints 3 and 5 go out in that order ahead of stageLevel, so swapping the
 /// arguments would start the wrong stage on the client.
 /// </summary>
-public bool CG_RequestStoryStageStartOK( HostID[] remotes, RmiContext rmiContext , int area , int stage , EvvaTec.BattleStageLevel stageLevel , int ingameMoney , EvvaTec.StaminaInfo staminaInfo)
+public bool CG_RequestStoryStageStartOK( HostID[] remotes, RmiContext rmiContext , int area , int stage , BattleStageLevel stageLevel , int ingameMoney , StaminaInfo staminaInfo)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -351,14 +351,14 @@ EvvaTec.Marshaler.Write(__msg, staminaInfo);
 } //end of send
 
 
-public bool CG_RequestStoryStageClearOK( HostID remote, RmiContext rmiContext , EvvaTec.StoryStageClearInfo clearInfo , EvvaTec.StaminaInfo staminaInfo , System.Collections.Generic.List<EvvaTec.FieldBossStageInfo> findFieldBossStage , bool findSecretShop ) { return CG_RequestStoryStageClearOK( new HostID[] { remote} , rmiContext , clearInfo , staminaInfo , findFieldBossStage , findSecretShop); }
+public bool CG_RequestStoryStageClearOK( HostID remote, RmiContext rmiContext , StoryStageClearInfo clearInfo , StaminaInfo staminaInfo , System.Collections.Generic.List<FieldBossStageInfo> findFieldBossStage , bool findSecretShop ) { return CG_RequestStoryStageClearOK( new HostID[] { remote} , rmiContext , clearInfo , staminaInfo , findFieldBossStage , findSecretShop); }
 
 
 /// <summary>
 /// Story-stage clear reply under 17017: clearInfo, staminaInfo, the findFieldBossStage list, and
 /// the findSecretShop bool last.
 /// </summary>
-public bool CG_RequestStoryStageClearOK( HostID[] remotes, RmiContext rmiContext , EvvaTec.StoryStageClearInfo clearInfo , EvvaTec.StaminaInfo staminaInfo , System.Collections.Generic.List<EvvaTec.FieldBossStageInfo> findFieldBossStage , bool findSecretShop)
+public bool CG_RequestStoryStageClearOK( HostID[] remotes, RmiContext rmiContext , StoryStageClearInfo clearInfo , StaminaInfo staminaInfo , System.Collections.Generic.List<FieldBossStageInfo> findFieldBossStage , bool findSecretShop)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -372,7 +372,7 @@ Nettention.Proud.Marshaler.Write(__msg, findSecretShop);
 } //end of send
 
 
-public bool CG_RequestStoryStageClearByClearTicketOK( HostID remote, RmiContext rmiContext , System.Collections.Generic.List<EvvaTec.StoryStageClearByTicketInfo> clearInfoList , EvvaTec.StoryStageInfo currentStageInfo , int ownClearTicketCount , int ownJewelCount , EvvaTec.StaminaInfo staminaInfo , System.Collections.Generic.List<EvvaTec.FieldBossStageInfo> findFieldBossStage ) { return CG_RequestStoryStageClearByClearTicketOK( new HostID[] { remote} , rmiContext , clearInfoList , currentStageInfo , ownClearTicketCount , ownJewelCount , staminaInfo , findFieldBossStage); }
+public bool CG_RequestStoryStageClearByClearTicketOK( HostID remote, RmiContext rmiContext , System.Collections.Generic.List<StoryStageClearByTicketInfo> clearInfoList , StoryStageInfo currentStageInfo , int ownClearTicketCount , int ownJewelCount , StaminaInfo staminaInfo , System.Collections.Generic.List<FieldBossStageInfo> findFieldBossStage ) { return CG_RequestStoryStageClearByClearTicketOK( new HostID[] { remote} , rmiContext , clearInfoList , currentStageInfo , ownClearTicketCount , ownJewelCount , staminaInfo , findFieldBossStage); }
 
 
 /// <summary>
@@ -380,7 +380,7 @@ public bool CG_RequestStoryStageClearByClearTicketOK( HostID remote, RmiContext 
 /// then the ticket and jewel counts as two ints. staminaInfo and the field-boss list follow. The
 /// two counts sit between AGNet-marshalled values, so their position matters as much as their type.
 /// </summary>
-public bool CG_RequestStoryStageClearByClearTicketOK( HostID[] remotes, RmiContext rmiContext , System.Collections.Generic.List<EvvaTec.StoryStageClearByTicketInfo> clearInfoList , EvvaTec.StoryStageInfo currentStageInfo , int ownClearTicketCount , int ownJewelCount , EvvaTec.StaminaInfo staminaInfo , System.Collections.Generic.List<EvvaTec.FieldBossStageInfo> findFieldBossStage)
+public bool CG_RequestStoryStageClearByClearTicketOK( HostID[] remotes, RmiContext rmiContext , System.Collections.Generic.List<StoryStageClearByTicketInfo> clearInfoList , StoryStageInfo currentStageInfo , int ownClearTicketCount , int ownJewelCount , StaminaInfo staminaInfo , System.Collections.Generic.List<FieldBossStageInfo> findFieldBossStage)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -397,13 +397,13 @@ EvvaTec.Marshaler.Write(__msg, findFieldBossStage);
 
 
 
-public bool CG_RequestOwnFieldBossStageListOK( HostID remote, RmiContext rmiContext , System.Collections.Generic.List<EvvaTec.FieldBossStageInfo> fieldBossStageList ) { return CG_RequestOwnFieldBossStageListOK( new HostID[] { remote} , rmiContext , fieldBossStageList); }
+public bool CG_RequestOwnFieldBossStageListOK( HostID remote, RmiContext rmiContext , System.Collections.Generic.List<FieldBossStageInfo> fieldBossStageList ) { return CG_RequestOwnFieldBossStageListOK( new HostID[] { remote} , rmiContext , fieldBossStageList); }
 
 
 /// <summary>
 /// Field-boss stage list: the whole list is written by one AGNet call after 17019.
 /// </summary>
-public bool CG_RequestOwnFieldBossStageListOK( HostID[] remotes, RmiContext rmiContext , System.Collections.Generic.List<EvvaTec.FieldBossStageInfo> fieldBossStageList)
+public bool CG_RequestOwnFieldBossStageListOK( HostID[] remotes, RmiContext rmiContext , System.Collections.Generic.List<FieldBossStageInfo> fieldBossStageList)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();
@@ -419,7 +419,7 @@ EvvaTec.Marshaler.Write(__msg, fieldBossStageList);
 /// sent to several hosts in one call. The layout under 17020 is area, stageLevel, ingameMoney,
 /// staminaInfo. Unlike the story-stage start, there is no stage number between area and stageLevel.
 /// </summary>
-public bool CG_RequestFieldBossStageStartOK( HostID remote, RmiContext rmiContext , int area , EvvaTec.BattleStageLevel stageLevel , int ingameMoney , EvvaTec.StaminaInfo staminaInfo)
+public bool CG_RequestFieldBossStageStartOK( HostID remote, RmiContext rmiContext , int area , BattleStageLevel stageLevel , int ingameMoney , StaminaInfo staminaInfo)
 {
 Message __msg=new Message();
 __msg.SimplePacketMode = core.IsSimplePacketMode();

@@ -3,7 +3,7 @@ namespace PrireNia
 	public partial class Proxy : Nettention.Proud.RmiProxy
 	{
 		/* rpc 17036 */ 
-		public bool CG_RequestGameUnitEnhanceOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , AGNetGameStructure.GameUnitLevelUpInfo unitLevelUpInfo, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownGold, System.Int32 currentFirstSkillLevel, System.Int32 currentSecondSkillLevel, System.Int16 bonusMultiplyValue, AGNetServerCommonClass.PromotionLevel promotion )
+		public bool CG_RequestGameUnitEnhanceOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , GameUnitLevelUpInfo unitLevelUpInfo, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownGold, System.Int32 currentFirstSkillLevel, System.Int32 currentSecondSkillLevel, System.Int16 bonusMultiplyValue, PromotionLevel promotion )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17036;
@@ -19,7 +19,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitEnhanceOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitEnhanceOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, AGNetGameStructure.GameUnitLevelUpInfo unitLevelUpInfo, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownGold, System.Int32 currentFirstSkillLevel, System.Int32 currentSecondSkillLevel, System.Int16 bonusMultiplyValue, AGNetServerCommonClass.PromotionLevel promotion )
+		public bool CG_RequestGameUnitEnhanceOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, GameUnitLevelUpInfo unitLevelUpInfo, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownGold, System.Int32 currentFirstSkillLevel, System.Int32 currentSecondSkillLevel, System.Int16 bonusMultiplyValue, PromotionLevel promotion )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17036;
@@ -35,7 +35,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitEnhanceOK, __rmiID);
 		}
 		/* rpc 17037 */ 
-		public bool CG_RequestGameUnitEvolveOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , AGNetGameStructure.GameUnitInfo evolvedUnit, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownerGold )
+		public bool CG_RequestGameUnitEvolveOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , GameUnitInfo evolvedUnit, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownerGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17037;
@@ -47,7 +47,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitEvolveOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitEvolveOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, AGNetGameStructure.GameUnitInfo evolvedUnit, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownerGold )
+		public bool CG_RequestGameUnitEvolveOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, GameUnitInfo evolvedUnit, System.Collections.Generic.List<System.Guid> materialList, System.Int64 ownerGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17037;
@@ -59,7 +59,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitEvolveOK, __rmiID);
 		}
 		/* rpc 17038 */ 
-		public bool CG_RequestGameUnitPromoteOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , AGNetGameStructure.GameUnitInfo promotedUnit, System.Int64 ownGold, System.Int32 ownArcaneStone, AGNetServerCommonClass.SoulPromotionResultData resultData )
+		public bool CG_RequestGameUnitPromoteOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , GameUnitInfo promotedUnit, System.Int64 ownGold, System.Int32 ownArcaneStone, SoulPromotionResultData resultData )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17038;
@@ -72,7 +72,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitPromoteOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitPromoteOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, AGNetGameStructure.GameUnitInfo promotedUnit, System.Int64 ownGold, System.Int32 ownArcaneStone, AGNetServerCommonClass.SoulPromotionResultData resultData )
+		public bool CG_RequestGameUnitPromoteOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, GameUnitInfo promotedUnit, System.Int64 ownGold, System.Int32 ownArcaneStone, SoulPromotionResultData resultData )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17038;
@@ -85,7 +85,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitPromoteOK, __rmiID);
 		}
 		/* rpc 17039 */ 
-		public bool CG_RequestGameUnitPassiveSkillMergeOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownGold, System.Int32 ownArcaneStone, AGNetGameStructure.GameUnitInfo resultUnitInfo )
+		public bool CG_RequestGameUnitPassiveSkillMergeOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownGold, System.Int32 ownArcaneStone, GameUnitInfo resultUnitInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17039;
@@ -99,7 +99,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitPassiveSkillMergeOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitPassiveSkillMergeOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownGold, System.Int32 ownArcaneStone, AGNetGameStructure.GameUnitInfo resultUnitInfo )
+		public bool CG_RequestGameUnitPassiveSkillMergeOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownGold, System.Int32 ownArcaneStone, GameUnitInfo resultUnitInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17039;
@@ -113,7 +113,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitPassiveSkillMergeOK, __rmiID);
 		}
 		/* rpc 17040 */ 
-		public bool CG_RequestGameUnitPassiveSkillResetOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid baseUnitUUID, System.Int32 ownJewel, AGNetGameStructure.GameUnitInfo resultUnitInfo )
+		public bool CG_RequestGameUnitPassiveSkillResetOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid baseUnitUUID, System.Int32 ownJewel, GameUnitInfo resultUnitInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17040;
@@ -125,7 +125,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitPassiveSkillResetOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitPassiveSkillResetOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid baseUnitUUID, System.Int32 ownJewel, AGNetGameStructure.GameUnitInfo resultUnitInfo )
+		public bool CG_RequestGameUnitPassiveSkillResetOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid baseUnitUUID, System.Int32 ownJewel, GameUnitInfo resultUnitInfo )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17040;
@@ -137,7 +137,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitPassiveSkillResetOK, __rmiID);
 		}
 		/* rpc 17041 */ 
-		public bool CG_RequestGameUnitPassiveSkillEnchantOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid baseUnitUUID, AGNetGameStructure.Soul_PassiveSkill_Pos skillPos, System.Int16 resultPassiveSkillLevel, AGNetGameStructure.GameItemInfo materialItemInfo, System.Int32 ownerGold )
+		public bool CG_RequestGameUnitPassiveSkillEnchantOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid baseUnitUUID, Soul_PassiveSkill_Pos skillPos, System.Int16 resultPassiveSkillLevel, GameItemInfo materialItemInfo, System.Int32 ownerGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17041;
@@ -151,7 +151,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitPassiveSkillEnchantOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitPassiveSkillEnchantOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid baseUnitUUID, AGNetGameStructure.Soul_PassiveSkill_Pos skillPos, System.Int16 resultPassiveSkillLevel, AGNetGameStructure.GameItemInfo materialItemInfo, System.Int32 ownerGold )
+		public bool CG_RequestGameUnitPassiveSkillEnchantOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid baseUnitUUID, Soul_PassiveSkill_Pos skillPos, System.Int16 resultPassiveSkillLevel, GameItemInfo materialItemInfo, System.Int32 ownerGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17041;
@@ -165,7 +165,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitPassiveSkillEnchantOK, __rmiID);
 		}
 		/* rpc 17042 */ 
-		public bool CG_RequestGameUnitActiveSkillAwakenEnhanceOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid unitUUID, AGNetGameStructure.Soul_ActiveSkill_Pos skillPos, System.Int16 resultAwakenSkillLevel, AGNetGameStructure.GameItemInfo materialItemInfo, System.Int32 ownJewel, System.Int32 ownGold )
+		public bool CG_RequestGameUnitActiveSkillAwakenEnhanceOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid unitUUID, Soul_ActiveSkill_Pos skillPos, System.Int16 resultAwakenSkillLevel, GameItemInfo materialItemInfo, System.Int32 ownJewel, System.Int32 ownGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17042;
@@ -180,7 +180,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitActiveSkillAwakenEnhanceOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitActiveSkillAwakenEnhanceOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid unitUUID, AGNetGameStructure.Soul_ActiveSkill_Pos skillPos, System.Int16 resultAwakenSkillLevel, AGNetGameStructure.GameItemInfo materialItemInfo, System.Int32 ownJewel, System.Int32 ownGold )
+		public bool CG_RequestGameUnitActiveSkillAwakenEnhanceOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid unitUUID, Soul_ActiveSkill_Pos skillPos, System.Int16 resultAwakenSkillLevel, GameItemInfo materialItemInfo, System.Int32 ownJewel, System.Int32 ownGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17042;
@@ -195,7 +195,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitActiveSkillAwakenEnhanceOK, __rmiID);
 		}
 		/* rpc 17043 */ 
-		public bool CG_RequestGameUnitBreakThroughOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid unitUUID, AGNetGameStructure.BreakThroughLevel breakThrough, System.Guid materialUUID, System.Int64 ownerGold )
+		public bool CG_RequestGameUnitBreakThroughOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Guid unitUUID, BreakThroughLevel breakThrough, System.Guid materialUUID, System.Int64 ownerGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17043;
@@ -208,7 +208,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitBreakThroughOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitBreakThroughOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid unitUUID, AGNetGameStructure.BreakThroughLevel breakThrough, System.Guid materialUUID, System.Int64 ownerGold )
+		public bool CG_RequestGameUnitBreakThroughOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid unitUUID, BreakThroughLevel breakThrough, System.Guid materialUUID, System.Int64 ownerGold )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17043;
@@ -221,7 +221,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitBreakThroughOK, __rmiID);
 		}
 		/* rpc 17044 */ 
-		public bool CG_RequestSkillEngraveInfoOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Int32 medalCount, System.Collections.Generic.List<AGNetGameEnum.EngraveSkillType> pveList, System.Collections.Generic.List<AGNetGameEnum.EngraveSkillType> pvpList )
+		public bool CG_RequestSkillEngraveInfoOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Int32 medalCount, System.Collections.Generic.List<EngraveSkillType> pveList, System.Collections.Generic.List<EngraveSkillType> pvpList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17044;
@@ -233,7 +233,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestSkillEngraveInfoOK, __rmiID);
 		}
-		public bool CG_RequestSkillEngraveInfoOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Int32 medalCount, System.Collections.Generic.List<AGNetGameEnum.EngraveSkillType> pveList, System.Collections.Generic.List<AGNetGameEnum.EngraveSkillType> pvpList )
+		public bool CG_RequestSkillEngraveInfoOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Int32 medalCount, System.Collections.Generic.List<EngraveSkillType> pveList, System.Collections.Generic.List<EngraveSkillType> pvpList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17044;
@@ -245,7 +245,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestSkillEngraveInfoOK, __rmiID);
 		}
 		/* rpc 17045 */ 
-		public bool CG_RequestSkillEngraveSaveOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , AGNetServerCommonClass.EngraveType type, System.Collections.Generic.List<AGNetGameEnum.EngraveSkillType> engraveList )
+		public bool CG_RequestSkillEngraveSaveOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , EngraveType type, System.Collections.Generic.List<EngraveSkillType> engraveList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17045;
@@ -256,7 +256,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestSkillEngraveSaveOK, __rmiID);
 		}
-		public bool CG_RequestSkillEngraveSaveOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, AGNetServerCommonClass.EngraveType type, System.Collections.Generic.List<AGNetGameEnum.EngraveSkillType> engraveList )
+		public bool CG_RequestSkillEngraveSaveOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EngraveType type, System.Collections.Generic.List<EngraveSkillType> engraveList )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17045;
@@ -267,7 +267,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestSkillEngraveSaveOK, __rmiID);
 		}
 		/* rpc 17046 */ 
-		public bool CG_RequestGameUnitFinalPromoteOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , AGNetGameStructure.GameUnitInfo newUnitInfo, System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownSoulStone, AGNetServerCommonClass.SoulPromotionResultData resultData )
+		public bool CG_RequestGameUnitFinalPromoteOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , GameUnitInfo newUnitInfo, System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownSoulStone, SoulPromotionResultData resultData )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17046;
@@ -281,7 +281,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestGameUnitFinalPromoteOK, __rmiID);
 		}
-		public bool CG_RequestGameUnitFinalPromoteOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, AGNetGameStructure.GameUnitInfo newUnitInfo, System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownSoulStone, AGNetServerCommonClass.SoulPromotionResultData resultData )
+		public bool CG_RequestGameUnitFinalPromoteOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, GameUnitInfo newUnitInfo, System.Guid baseUnitUUID, System.Guid materialUnitUUID, System.Int32 ownSoulStone, SoulPromotionResultData resultData )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17046;
@@ -295,7 +295,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestGameUnitFinalPromoteOK, __rmiID);
 		}
 		/* rpc 17047 */ 
-		public bool CG_RequestOwnEquipmentListOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Collections.Generic.List<AGNetGameStructure.EquipmentInfo> equipmentList, System.Int16 equipmentLimitCount )
+		public bool CG_RequestOwnEquipmentListOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , System.Collections.Generic.List<EquipmentInfo> equipmentList, System.Int16 equipmentLimitCount )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17047;
@@ -306,7 +306,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestOwnEquipmentListOK, __rmiID);
 		}
-		public bool CG_RequestOwnEquipmentListOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<AGNetGameStructure.EquipmentInfo> equipmentList, System.Int16 equipmentLimitCount )
+		public bool CG_RequestOwnEquipmentListOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Collections.Generic.List<EquipmentInfo> equipmentList, System.Int16 equipmentLimitCount )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17047;
@@ -341,7 +341,7 @@ namespace PrireNia
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestInstallEquipmentOK, __rmiID);
 		}
 		/* rpc 17049 */ 
-		public bool CG_RequestUninstallEquipmentOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , AGNetGameStructure.EquipmentInfo uninstalledEquipment, System.Guid uninstalledUnitUUID, System.Int16 equipmentCount, System.Int64 ownGold, System.Boolean dismountHotTime )
+		public bool CG_RequestUninstallEquipmentOK(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext , EquipmentInfo uninstalledEquipment, System.Guid uninstalledUnitUUID, System.Int16 equipmentCount, System.Int64 ownGold, System.Boolean dismountHotTime )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17049;
@@ -355,7 +355,7 @@ namespace PrireNia
 			Nettention.Proud.HostID[] remoteHostIDs = new Nettention.Proud.HostID[]{ remote };
 			return RmiSend(remoteHostIDs, rmiContext, __msg, RmiName_CG_RequestUninstallEquipmentOK, __rmiID);
 		}
-		public bool CG_RequestUninstallEquipmentOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, AGNetGameStructure.EquipmentInfo uninstalledEquipment, System.Guid uninstalledUnitUUID, System.Int16 equipmentCount, System.Int64 ownGold, System.Boolean dismountHotTime )
+		public bool CG_RequestUninstallEquipmentOK(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EquipmentInfo uninstalledEquipment, System.Guid uninstalledUnitUUID, System.Int16 equipmentCount, System.Int64 ownGold, System.Boolean dismountHotTime )
 		{
 			Nettention.Proud.Message __msg = new Nettention.Proud.Message(); __msg.SimplePacketMode = core.IsSimplePacketMode();
 			Nettention.Proud.RmiID __rmiID = (Nettention.Proud.RmiID)17049;

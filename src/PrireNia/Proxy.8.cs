@@ -512,8 +512,8 @@ namespace PrireNia
 			EvvaTec.Marshaler.Write(__msg,result);
 			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestCurrentGameTeamUpdateOK, (RmiID)17120);
 		}
-		// IDL: CG_RequestNetmarbleAuthOK(AuthUserInfo user)
-		public bool CG_RequestNetmarbleAuthOK(
+		// IDL: CG_RequestFenretoAuthOK(AuthUserInfo user)
+		public bool CG_RequestFenretoAuthOK(
 		HostID remote, RmiContext rmiContext
 		,AuthUserInfo user
 		)
@@ -525,10 +525,10 @@ namespace PrireNia
 			EvvaTec.Marshaler.Write(__msg,user);
 			HostID[] __remotes = new HostID[1];
 			__remotes[0] = remote;
-			return RmiSend(__remotes, rmiContext, __msg, RmiName_CG_RequestNetmarbleAuthOK, (RmiID)17121);
+			return RmiSend(__remotes, rmiContext, __msg, RmiName_CG_RequestFenretoAuthOK, (RmiID)17121);
 		}
-		// IDL: CG_RequestNetmarbleAuthOK(AuthUserInfo user)
-		public bool CG_RequestNetmarbleAuthOK(
+		// IDL: CG_RequestFenretoAuthOK(AuthUserInfo user)
+		public bool CG_RequestFenretoAuthOK(
 		HostID[] remotes, RmiContext rmiContext
 		,AuthUserInfo user
 		)
@@ -538,7 +538,7 @@ namespace PrireNia
 			RmiID __rmiID = (Nettention.Proud.RmiID)17121;
 			__msg.Write(__rmiID);
 			EvvaTec.Marshaler.Write(__msg,user);
-			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestNetmarbleAuthOK, (RmiID)17121);
+			return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestFenretoAuthOK, (RmiID)17121);
 		}
 		// IDL: CG_RequestBillingInitializeOK(BillingInitializeResult result)
 		public bool CG_RequestBillingInitializeOK(

@@ -977,6 +977,3500 @@ namespace PrireNia
 		public delegate bool CG_RequestMorqueCubeStartOKDelegate(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext,MorqueCubeType type,System.Guid targetGuid,ItemResultInfo getItemResultInfo,MorqueResultData useItemResult,bool bSuccess);
 		public CG_RequestMorqueCubeStartOKDelegate CG_RequestMorqueCubeStartOK = new CG_RequestMorqueCubeStartOKDelegate(delegate (Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, MorqueCubeType type, System.Guid targetGuid, ItemResultInfo getItemResultInfo, MorqueResultData useItemResult, bool bSuccess) { return false; });
 
+		public override bool ProcessReceivedMessage(ReceivedMessage pa, object hostTag)
+		{
+			HostID remote = pa.RemoteHostID;
+			if( remote == HostID.HostID_None )
+			{
+				ShowUnknownHostIDWarning(remote);
+			}
+			global::Nettention.Proud.Message __msg = pa.ReadOnlyMessage;
+			int tempReadOffset = __msg.ReadOffset;
+			global::Nettention.Proud.RmiID ridTemp = new global::Nettention.Proud.RmiID();
+			if (__msg.Read(out ridTemp) == false)
+			{
+				// An invalid Rmi ID is detected.
+				__msg.ReadOffset = tempReadOffset;
+				return false;
+			}
+			switch( ridTemp )
+			{
+				case Common.CG_CommonCancel: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					Nettention.Proud.RmiID packetID; global::EvvaTec.Marshaler.Read(__msg, out packetID);
+					string packetName; global::Nettention.Proud.Marshaler.Read(__msg, out packetName);
+					PacketError error; global::EvvaTec.Marshaler.Read(__msg, out error);
+					core.PostCheckReadMessage(__msg, RmiName_CG_CommonCancel);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_CommonCancel; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_CommonCancel( remote, rmiContext , packetID , packetName , error );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_CommonCancel);
+				}
+				break;
+				case Common.GC_ForceLogout: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					PacketError error; global::EvvaTec.Marshaler.Read(__msg, out error);
+					core.PostCheckReadMessage(__msg, RmiName_GC_ForceLogout);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_GC_ForceLogout; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = GC_ForceLogout( remote, rmiContext , error );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_GC_ForceLogout);
+				}
+				break;
+				case Common.CG_LoginOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameLoginInfo loginInfo; global::EvvaTec.Marshaler.Read(__msg, out loginInfo);
+					LoginUserType userType; global::EvvaTec.Marshaler.Read(__msg, out userType);
+					long openContentValue; global::Nettention.Proud.Marshaler.Read(__msg, out openContentValue);
+					short channel; global::Nettention.Proud.Marshaler.Read(__msg, out channel);
+					int sessionKey; global::Nettention.Proud.Marshaler.Read(__msg, out sessionKey);
+					core.PostCheckReadMessage(__msg, RmiName_CG_LoginOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_LoginOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_LoginOK( remote, rmiContext , loginInfo , userType , openContentValue , channel , sessionKey );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_LoginOK);
+				}
+				break;
+				case Common.CG_LoginInstantlyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameLoginInfo loginInfo; global::EvvaTec.Marshaler.Read(__msg, out loginInfo);
+					LoginUserType userType; global::EvvaTec.Marshaler.Read(__msg, out userType);
+					short channel; global::Nettention.Proud.Marshaler.Read(__msg, out channel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_LoginInstantlyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_LoginInstantlyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_LoginInstantlyOK( remote, rmiContext , loginInfo , userType , channel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_LoginInstantlyOK);
+				}
+				break;
+				case Common.CG_RequestClientDebugMessageOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestClientDebugMessageOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestClientDebugMessageOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestClientDebugMessageOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestClientDebugMessageOK);
+				}
+				break;
+				case Common.CG_LogoutOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_LogoutOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_LogoutOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_LogoutOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_LogoutOK);
+				}
+				break;
+				case Common.CG_HeartbeatOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_HeartbeatOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_HeartbeatOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_HeartbeatOK( remote, rmiContext , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_HeartbeatOK);
+				}
+				break;
+				case Common.CG_RequestWorldInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string fenretoPlayerID; global::Nettention.Proud.Marshaler.Read(__msg, out fenretoPlayerID);
+					bool findUser; global::Nettention.Proud.Marshaler.Read(__msg, out findUser);
+					string UserName; global::Nettention.Proud.Marshaler.Read(__msg, out UserName);
+					int userExp; global::Nettention.Proud.Marshaler.Read(__msg, out userExp);
+					int worldID; global::Nettention.Proud.Marshaler.Read(__msg, out worldID);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestWorldInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestWorldInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestWorldInfoOK( remote, rmiContext , fenretoPlayerID , findUser , UserName , userExp , worldID );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestWorldInfoOK);
+				}
+				break;
+				case Common.CG_RegisterUserOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					AuthUserInfo user; global::EvvaTec.Marshaler.Read(__msg, out user);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RegisterUserOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RegisterUserOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RegisterUserOK( remote, rmiContext , user );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RegisterUserOK);
+				}
+				break;
+				case Common.CG_RegisterNicknameOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string nickName; global::Nettention.Proud.Marshaler.Read(__msg, out nickName);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RegisterNicknameOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RegisterNicknameOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RegisterNicknameOK( remote, rmiContext , nickName );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RegisterNicknameOK);
+				}
+				break;
+				case Common.CG_RequestOwnMoneyInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					int ownTopaz; global::Nettention.Proud.Marshaler.Read(__msg, out ownTopaz);
+					int ownRuby; global::Nettention.Proud.Marshaler.Read(__msg, out ownRuby);
+					int ownSoulStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownSoulStone);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnMoneyInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnMoneyInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnMoneyInfoOK( remote, rmiContext , ownGold , ownJewel , ownTopaz , ownRuby , ownSoulStone );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnMoneyInfoOK);
+				}
+				break;
+				case Common.GC_NotifyUserExpUpdate: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int currentExp; global::Nettention.Proud.Marshaler.Read(__msg, out currentExp);
+					core.PostCheckReadMessage(__msg, RmiName_GC_NotifyUserExpUpdate);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_GC_NotifyUserExpUpdate; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = GC_NotifyUserExpUpdate( remote, rmiContext , currentExp );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_GC_NotifyUserExpUpdate);
+				}
+				break;
+				case Common.GC_NotifyUserLevelUp: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					UserLevelUpInfo levelUpInfo; global::EvvaTec.Marshaler.Read(__msg, out levelUpInfo);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_GC_NotifyUserLevelUp);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_GC_NotifyUserLevelUp; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = GC_NotifyUserLevelUp( remote, rmiContext , levelUpInfo , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_GC_NotifyUserLevelUp);
+				}
+				break;
+				case Common.GC_NotifyUserVIPExpUpdate: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int vipExp; global::Nettention.Proud.Marshaler.Read(__msg, out vipExp);
+					bool levelUp; global::Nettention.Proud.Marshaler.Read(__msg, out levelUp);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					core.PostCheckReadMessage(__msg, RmiName_GC_NotifyUserVIPExpUpdate);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_GC_NotifyUserVIPExpUpdate; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = GC_NotifyUserVIPExpUpdate( remote, rmiContext , vipExp , levelUp , staminaInfo , stagePlayCountInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_GC_NotifyUserVIPExpUpdate);
+				}
+				break;
+				case Common.CG_RequestOwnStoryStageListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<StoryStageInfo> stageInfo; global::EvvaTec.Marshaler.Read(__msg, out stageInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnStoryStageListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnStoryStageListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnStoryStageListOK( remote, rmiContext , stageInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnStoryStageListOK);
+				}
+				break;
+				case Common.CG_RequestStoryStageStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int area; global::Nettention.Proud.Marshaler.Read(__msg, out area);
+					int stage; global::Nettention.Proud.Marshaler.Read(__msg, out stage);
+					BattleStageLevel stageLevel; global::EvvaTec.Marshaler.Read(__msg, out stageLevel);
+					int ingameMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ingameMoney);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestStoryStageStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestStoryStageStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestStoryStageStartOK( remote, rmiContext , area , stage , stageLevel , ingameMoney , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestStoryStageStartOK);
+				}
+				break;
+				case Common.CG_RequestStoryStageClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					StoryStageClearInfo clearInfo; global::EvvaTec.Marshaler.Read(__msg, out clearInfo);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					System.Collections.Generic.List<FieldBossStageInfo> findFieldBossStage; global::EvvaTec.Marshaler.Read(__msg, out findFieldBossStage);
+					bool findSecretShop; global::Nettention.Proud.Marshaler.Read(__msg, out findSecretShop);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestStoryStageClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestStoryStageClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestStoryStageClearOK( remote, rmiContext , clearInfo , staminaInfo , findFieldBossStage , findSecretShop );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestStoryStageClearOK);
+				}
+				break;
+				case Common.CG_RequestStoryStageClearByClearTicketOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<StoryStageClearByTicketInfo> clearInfoList; global::EvvaTec.Marshaler.Read(__msg, out clearInfoList);
+					StoryStageInfo currentStageInfo; global::EvvaTec.Marshaler.Read(__msg, out currentStageInfo);
+					int ownClearTicketCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownClearTicketCount);
+					int ownJewelCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewelCount);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					System.Collections.Generic.List<FieldBossStageInfo> findFieldBossStage; global::EvvaTec.Marshaler.Read(__msg, out findFieldBossStage);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestStoryStageClearByClearTicketOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestStoryStageClearByClearTicketOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestStoryStageClearByClearTicketOK( remote, rmiContext , clearInfoList , currentStageInfo , ownClearTicketCount , ownJewelCount , staminaInfo , findFieldBossStage );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestStoryStageClearByClearTicketOK);
+				}
+				break;
+				case Common.CG_RequestOwnFieldBossStageListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FieldBossStageInfo> fieldBossStageList; global::EvvaTec.Marshaler.Read(__msg, out fieldBossStageList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnFieldBossStageListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnFieldBossStageListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnFieldBossStageListOK( remote, rmiContext , fieldBossStageList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnFieldBossStageListOK);
+				}
+				break;
+				case Common.CG_RequestFieldBossStageStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int area; global::Nettention.Proud.Marshaler.Read(__msg, out area);
+					BattleStageLevel stageLevel; global::EvvaTec.Marshaler.Read(__msg, out stageLevel);
+					int ingameMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ingameMoney);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFieldBossStageStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFieldBossStageStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFieldBossStageStartOK( remote, rmiContext , area , stageLevel , ingameMoney , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFieldBossStageStartOK);
+				}
+				break;
+				case Common.CG_RequestFieldBossStageClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					bool isCleared; global::Nettention.Proud.Marshaler.Read(__msg, out isCleared);
+					FieldBossStageClearInfo clearInfo; global::EvvaTec.Marshaler.Read(__msg, out clearInfo);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFieldBossStageClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFieldBossStageClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFieldBossStageClearOK( remote, rmiContext , isCleared , clearInfo , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFieldBossStageClearOK);
+				}
+				break;
+				case Common.CG_RequestExplorerStageStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short area; global::Nettention.Proud.Marshaler.Read(__msg, out area);
+					short stage; global::Nettention.Proud.Marshaler.Read(__msg, out stage);
+					BattleStageLevel stageLevel; global::EvvaTec.Marshaler.Read(__msg, out stageLevel);
+					int ingameMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ingameMoney);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestExplorerStageStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestExplorerStageStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestExplorerStageStartOK( remote, rmiContext , area , stage , stageLevel , ingameMoney , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestExplorerStageStartOK);
+				}
+				break;
+				case Common.CG_RequestExplorerStageClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ExplorerStageClearInfo clearInfo; global::EvvaTec.Marshaler.Read(__msg, out clearInfo);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					ChallengeMissionInfo missionInfo; global::EvvaTec.Marshaler.Read(__msg, out missionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestExplorerStageClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestExplorerStageClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestExplorerStageClearOK( remote, rmiContext , clearInfo , staminaInfo , stagePlayCountInfo , missionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestExplorerStageClearOK);
+				}
+				break;
+				case Common.CG_RequestExplorerStageClearByClearTicketOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<SpecialStageClearByTicketInfo> clearInfoList; global::EvvaTec.Marshaler.Read(__msg, out clearInfoList);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int ownClearTicketCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownClearTicketCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					ChallengeMissionInfo missionInfo; global::EvvaTec.Marshaler.Read(__msg, out missionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestExplorerStageClearByClearTicketOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestExplorerStageClearByClearTicketOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestExplorerStageClearByClearTicketOK( remote, rmiContext , clearInfoList , staminaInfo , ownClearTicketCount , ownJewel , stagePlayCountInfo , missionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestExplorerStageClearByClearTicketOK);
+				}
+				break;
+				case Common.CG_RequestWeekStageStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int area; global::Nettention.Proud.Marshaler.Read(__msg, out area);
+					int stage; global::Nettention.Proud.Marshaler.Read(__msg, out stage);
+					BattleStageLevel stageLevel; global::EvvaTec.Marshaler.Read(__msg, out stageLevel);
+					int ingameMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ingameMoney);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int goldKeyItemCount; global::Nettention.Proud.Marshaler.Read(__msg, out goldKeyItemCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestWeekStageStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestWeekStageStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestWeekStageStartOK( remote, rmiContext , area , stage , stageLevel , ingameMoney , staminaInfo , goldKeyItemCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestWeekStageStartOK);
+				}
+				break;
+				case Common.CG_RequestWeekStageClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					WeekStageClearInfo clearInfo; global::EvvaTec.Marshaler.Read(__msg, out clearInfo);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					ChallengeMissionInfo missionInfo; global::EvvaTec.Marshaler.Read(__msg, out missionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestWeekStageClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestWeekStageClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestWeekStageClearOK( remote, rmiContext , clearInfo , staminaInfo , stagePlayCountInfo , missionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestWeekStageClearOK);
+				}
+				break;
+				case Common.CG_RequestWeekStageClearByClearTicketOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<SpecialStageClearByTicketInfo> clearInfoList; global::EvvaTec.Marshaler.Read(__msg, out clearInfoList);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int ownClearTicketCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownClearTicketCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					ChallengeMissionInfo missionInfo; global::EvvaTec.Marshaler.Read(__msg, out missionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestWeekStageClearByClearTicketOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestWeekStageClearByClearTicketOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestWeekStageClearByClearTicketOK( remote, rmiContext , clearInfoList , staminaInfo , ownClearTicketCount , ownJewel , stagePlayCountInfo , missionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestWeekStageClearByClearTicketOK);
+				}
+				break;
+				case Common.CG_RequestPirateStageClearByClearTicketOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<SpecialStageClearByTicketInfo> clearInfoList; global::EvvaTec.Marshaler.Read(__msg, out clearInfoList);
+					int ownGoldKeyItemCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownGoldKeyItemCount);
+					int ownClearTicketCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownClearTicketCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPirateStageClearByClearTicketOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPirateStageClearByClearTicketOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPirateStageClearByClearTicketOK( remote, rmiContext , clearInfoList , ownGoldKeyItemCount , ownClearTicketCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPirateStageClearByClearTicketOK);
+				}
+				break;
+				case Common.CG_RequestUnityStageStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int area; global::Nettention.Proud.Marshaler.Read(__msg, out area);
+					int stage; global::Nettention.Proud.Marshaler.Read(__msg, out stage);
+					BattleStageLevel stageLevel; global::EvvaTec.Marshaler.Read(__msg, out stageLevel);
+					int ingameMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ingameMoney);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnityStageStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnityStageStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnityStageStartOK( remote, rmiContext , area , stage , stageLevel , ingameMoney , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnityStageStartOK);
+				}
+				break;
+				case Common.CG_RequestUnityStageClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					UnityStageClearInfo clearInfo; global::EvvaTec.Marshaler.Read(__msg, out clearInfo);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					ChallengeMissionInfo missionInfo; global::EvvaTec.Marshaler.Read(__msg, out missionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnityStageClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnityStageClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnityStageClearOK( remote, rmiContext , clearInfo , staminaInfo , stagePlayCountInfo , missionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnityStageClearOK);
+				}
+				break;
+				case Common.CG_RequestUnityStageClearByClearTicketOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<SpecialStageClearByTicketInfo> clearInfoList; global::EvvaTec.Marshaler.Read(__msg, out clearInfoList);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int ownClearTicketCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownClearTicketCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					ChallengeMissionInfo missionInfo; global::EvvaTec.Marshaler.Read(__msg, out missionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnityStageClearByClearTicketOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnityStageClearByClearTicketOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnityStageClearByClearTicketOK( remote, rmiContext , clearInfoList , staminaInfo , ownClearTicketCount , ownJewel , stagePlayCountInfo , missionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnityStageClearByClearTicketOK);
+				}
+				break;
+				case Common.CG_RequestInsertTestGameUnitOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameUnitInfo newGameUnit; global::EvvaTec.Marshaler.Read(__msg, out newGameUnit);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					long oepnContent; global::Nettention.Proud.Marshaler.Read(__msg, out oepnContent);
+					LoginUserType loginUserType; global::EvvaTec.Marshaler.Read(__msg, out loginUserType);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestInsertTestGameUnitOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestInsertTestGameUnitOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestInsertTestGameUnitOK( remote, rmiContext , newGameUnit , itemResultInfo , oepnContent , loginUserType );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestInsertTestGameUnitOK);
+				}
+				break;
+				case Common.CG_RequestOwnGameUnitListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GameUnitInfo> unitList; global::EvvaTec.Marshaler.Read(__msg, out unitList);
+					short unitLimitCount; global::Nettention.Proud.Marshaler.Read(__msg, out unitLimitCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnGameUnitListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnGameUnitListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnGameUnitListOK( remote, rmiContext , unitList , unitLimitCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnGameUnitListOK);
+				}
+				break;
+				case Common.GC_NotifyGameUnitLevelUp: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GameUnitLevelUpInfo> levelUpUnitList; global::EvvaTec.Marshaler.Read(__msg, out levelUpUnitList);
+					core.PostCheckReadMessage(__msg, RmiName_GC_NotifyGameUnitLevelUp);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_GC_NotifyGameUnitLevelUp; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = GC_NotifyGameUnitLevelUp( remote, rmiContext , levelUpUnitList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_GC_NotifyGameUnitLevelUp);
+				}
+				break;
+				case Common.CG_RequestGameUnitSafeLockToggleOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid unitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out unitUUID);
+					bool isSafeLocked; global::Nettention.Proud.Marshaler.Read(__msg, out isSafeLocked);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitSafeLockToggleOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitSafeLockToggleOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitSafeLockToggleOK( remote, rmiContext , unitUUID , isSafeLocked );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitSafeLockToggleOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitEnhanceOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameUnitLevelUpInfo unitLevelUpInfo; global::EvvaTec.Marshaler.Read(__msg, out unitLevelUpInfo);
+					System.Collections.Generic.List<System.Guid> materialList; global::EvvaTec.Marshaler.Read(__msg, out materialList);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int currentFirstSkillLevel; global::Nettention.Proud.Marshaler.Read(__msg, out currentFirstSkillLevel);
+					int currentSecondSkillLevel; global::Nettention.Proud.Marshaler.Read(__msg, out currentSecondSkillLevel);
+					short bonusMultiplyValue; global::Nettention.Proud.Marshaler.Read(__msg, out bonusMultiplyValue);
+					PromotionLevel promotion; global::EvvaTec.Marshaler.Read(__msg, out promotion);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitEnhanceOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitEnhanceOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitEnhanceOK( remote, rmiContext , unitLevelUpInfo , materialList , ownGold , currentFirstSkillLevel , currentSecondSkillLevel , bonusMultiplyValue , promotion );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitEnhanceOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitEvolveOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameUnitInfo evolvedUnit; global::EvvaTec.Marshaler.Read(__msg, out evolvedUnit);
+					System.Collections.Generic.List<System.Guid> materialList; global::EvvaTec.Marshaler.Read(__msg, out materialList);
+					long ownerGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownerGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitEvolveOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitEvolveOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitEvolveOK( remote, rmiContext , evolvedUnit , materialList , ownerGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitEvolveOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitPromoteOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameUnitInfo promotedUnit; global::EvvaTec.Marshaler.Read(__msg, out promotedUnit);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownArcaneStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownArcaneStone);
+					SoulPromotionResultData resultData; global::EvvaTec.Marshaler.Read(__msg, out resultData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitPromoteOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitPromoteOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitPromoteOK( remote, rmiContext , promotedUnit , ownGold , ownArcaneStone , resultData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitPromoteOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitPassiveSkillMergeOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid baseUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out baseUnitUUID);
+					System.Guid materialUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out materialUnitUUID);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownArcaneStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownArcaneStone);
+					GameUnitInfo resultUnitInfo; global::EvvaTec.Marshaler.Read(__msg, out resultUnitInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitPassiveSkillMergeOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitPassiveSkillMergeOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitPassiveSkillMergeOK( remote, rmiContext , baseUnitUUID , materialUnitUUID , ownGold , ownArcaneStone , resultUnitInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitPassiveSkillMergeOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitPassiveSkillResetOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid baseUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out baseUnitUUID);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					GameUnitInfo resultUnitInfo; global::EvvaTec.Marshaler.Read(__msg, out resultUnitInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitPassiveSkillResetOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitPassiveSkillResetOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitPassiveSkillResetOK( remote, rmiContext , baseUnitUUID , ownJewel , resultUnitInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitPassiveSkillResetOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitPassiveSkillEnchantOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid baseUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out baseUnitUUID);
+					Soul_PassiveSkill_Pos skillPos; global::EvvaTec.Marshaler.Read(__msg, out skillPos);
+					short resultPassiveSkillLevel; global::Nettention.Proud.Marshaler.Read(__msg, out resultPassiveSkillLevel);
+					GameItemInfo materialItemInfo; global::EvvaTec.Marshaler.Read(__msg, out materialItemInfo);
+					int ownerGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownerGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitPassiveSkillEnchantOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitPassiveSkillEnchantOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitPassiveSkillEnchantOK( remote, rmiContext , baseUnitUUID , skillPos , resultPassiveSkillLevel , materialItemInfo , ownerGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitPassiveSkillEnchantOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitActiveSkillAwakenEnhanceOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid unitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out unitUUID);
+					Soul_ActiveSkill_Pos skillPos; global::EvvaTec.Marshaler.Read(__msg, out skillPos);
+					short resultAwakenSkillLevel; global::Nettention.Proud.Marshaler.Read(__msg, out resultAwakenSkillLevel);
+					GameItemInfo materialItemInfo; global::EvvaTec.Marshaler.Read(__msg, out materialItemInfo);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitActiveSkillAwakenEnhanceOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitActiveSkillAwakenEnhanceOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitActiveSkillAwakenEnhanceOK( remote, rmiContext , unitUUID , skillPos , resultAwakenSkillLevel , materialItemInfo , ownJewel , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitActiveSkillAwakenEnhanceOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitBreakThroughOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid unitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out unitUUID);
+					BreakThroughLevel breakThrough; global::EvvaTec.Marshaler.Read(__msg, out breakThrough);
+					System.Guid materialUUID; global::Nettention.Proud.Marshaler.Read(__msg, out materialUUID);
+					long ownerGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownerGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitBreakThroughOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitBreakThroughOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitBreakThroughOK( remote, rmiContext , unitUUID , breakThrough , materialUUID , ownerGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitBreakThroughOK);
+				}
+				break;
+				case Common.CG_RequestSkillEngraveInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int medalCount; global::Nettention.Proud.Marshaler.Read(__msg, out medalCount);
+					System.Collections.Generic.List<EngraveSkillType> pveList; global::EvvaTec.Marshaler.Read(__msg, out pveList);
+					System.Collections.Generic.List<EngraveSkillType> pvpList; global::EvvaTec.Marshaler.Read(__msg, out pvpList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSkillEngraveInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSkillEngraveInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSkillEngraveInfoOK( remote, rmiContext , medalCount , pveList , pvpList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSkillEngraveInfoOK);
+				}
+				break;
+				case Common.CG_RequestSkillEngraveSaveOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					EngraveType type; global::EvvaTec.Marshaler.Read(__msg, out type);
+					System.Collections.Generic.List<EngraveSkillType> engraveList; global::EvvaTec.Marshaler.Read(__msg, out engraveList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSkillEngraveSaveOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSkillEngraveSaveOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSkillEngraveSaveOK( remote, rmiContext , type , engraveList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSkillEngraveSaveOK);
+				}
+				break;
+				case Common.CG_RequestGameUnitFinalPromoteOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameUnitInfo newUnitInfo; global::EvvaTec.Marshaler.Read(__msg, out newUnitInfo);
+					System.Guid baseUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out baseUnitUUID);
+					System.Guid materialUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out materialUnitUUID);
+					int ownSoulStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownSoulStone);
+					SoulPromotionResultData resultData; global::EvvaTec.Marshaler.Read(__msg, out resultData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGameUnitFinalPromoteOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGameUnitFinalPromoteOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGameUnitFinalPromoteOK( remote, rmiContext , newUnitInfo , baseUnitUUID , materialUnitUUID , ownSoulStone , resultData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGameUnitFinalPromoteOK);
+				}
+				break;
+				case Common.CG_RequestOwnEquipmentListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<EquipmentInfo> equipmentList; global::EvvaTec.Marshaler.Read(__msg, out equipmentList);
+					short equipmentLimitCount; global::Nettention.Proud.Marshaler.Read(__msg, out equipmentLimitCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnEquipmentListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnEquipmentListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnEquipmentListOK( remote, rmiContext , equipmentList , equipmentLimitCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnEquipmentListOK);
+				}
+				break;
+				case Common.CG_RequestInstallEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid equipmentUUID; global::Nettention.Proud.Marshaler.Read(__msg, out equipmentUUID);
+					System.Guid installedUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out installedUnitUUID);
+					short equipmentCount; global::Nettention.Proud.Marshaler.Read(__msg, out equipmentCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestInstallEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestInstallEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestInstallEquipmentOK( remote, rmiContext , equipmentUUID , installedUnitUUID , equipmentCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestInstallEquipmentOK);
+				}
+				break;
+				case Common.CG_RequestUninstallEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					EquipmentInfo uninstalledEquipment; global::EvvaTec.Marshaler.Read(__msg, out uninstalledEquipment);
+					System.Guid uninstalledUnitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out uninstalledUnitUUID);
+					short equipmentCount; global::Nettention.Proud.Marshaler.Read(__msg, out equipmentCount);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					bool dismountHotTime; global::Nettention.Proud.Marshaler.Read(__msg, out dismountHotTime);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUninstallEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUninstallEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUninstallEquipmentOK( remote, rmiContext , uninstalledEquipment , uninstalledUnitUUID , equipmentCount , ownGold , dismountHotTime );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUninstallEquipmentOK);
+				}
+				break;
+				case Common.CG_RequestEnhanceEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid enhancedEquipUUID; global::Nettention.Proud.Marshaler.Read(__msg, out enhancedEquipUUID);
+					bool isSuccess; global::Nettention.Proud.Marshaler.Read(__msg, out isSuccess);
+					short enhanceValue; global::Nettention.Proud.Marshaler.Read(__msg, out enhanceValue);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int itemID; global::Nettention.Proud.Marshaler.Read(__msg, out itemID);
+					int itemCount; global::Nettention.Proud.Marshaler.Read(__msg, out itemCount);
+					short newPassiveID; global::Nettention.Proud.Marshaler.Read(__msg, out newPassiveID);
+					short newOptionValue; global::Nettention.Proud.Marshaler.Read(__msg, out newOptionValue);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestEnhanceEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestEnhanceEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestEnhanceEquipmentOK( remote, rmiContext , enhancedEquipUUID , isSuccess , enhanceValue , ownGold , itemID , itemCount , newPassiveID , newOptionValue );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestEnhanceEquipmentOK);
+				}
+				break;
+				case Common.CG_RequestSmeltingEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid equipmentUUID; global::Nettention.Proud.Marshaler.Read(__msg, out equipmentUUID);
+					System.Collections.Generic.List<System.Guid> matrialUnitList; global::EvvaTec.Marshaler.Read(__msg, out matrialUnitList);
+					long ownerGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownerGold);
+					int resultExp; global::Nettention.Proud.Marshaler.Read(__msg, out resultExp);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSmeltingEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSmeltingEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSmeltingEquipmentOK( remote, rmiContext , equipmentUUID , matrialUnitList , ownerGold , resultExp );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSmeltingEquipmentOK);
+				}
+				break;
+				case Common.CG_RequestPromotionEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid equipmentUUID; global::Nettention.Proud.Marshaler.Read(__msg, out equipmentUUID);
+					EquipmentInfo equipInfo; global::EvvaTec.Marshaler.Read(__msg, out equipInfo);
+					bool bPremium; global::Nettention.Proud.Marshaler.Read(__msg, out bPremium);
+					long ownerGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownerGold);
+					int ownerJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownerJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPromotionEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPromotionEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPromotionEquipmentOK( remote, rmiContext , equipmentUUID , equipInfo , bPremium , ownerGold , ownerJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPromotionEquipmentOK);
+				}
+				break;
+				case Common.CG_RequestAutoEnhancEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid enhancedEquipUUID; global::Nettention.Proud.Marshaler.Read(__msg, out enhancedEquipUUID);
+					EquipmentInfo equipInfo; global::EvvaTec.Marshaler.Read(__msg, out equipInfo);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					long useGold; global::Nettention.Proud.Marshaler.Read(__msg, out useGold);
+					int enchanceCount; global::Nettention.Proud.Marshaler.Read(__msg, out enchanceCount);
+					int failCount; global::Nettention.Proud.Marshaler.Read(__msg, out failCount);
+					int itemIdx; global::Nettention.Proud.Marshaler.Read(__msg, out itemIdx);
+					int itemCount; global::Nettention.Proud.Marshaler.Read(__msg, out itemCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestAutoEnhancEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestAutoEnhancEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestAutoEnhancEquipmentOK( remote, rmiContext , enhancedEquipUUID , equipInfo , ownGold , useGold , enchanceCount , failCount , itemIdx , itemCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestAutoEnhancEquipmentOK);
+				}
+				break;
+				case Common.CG_RequestChangeOptionEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					EquipmentInfo oldEquip; global::EvvaTec.Marshaler.Read(__msg, out oldEquip);
+					EquipmentInfo newEquip; global::EvvaTec.Marshaler.Read(__msg, out newEquip);
+					System.Collections.Generic.List<int> changeSlotList; global::EvvaTec.Marshaler.Read(__msg, out changeSlotList);
+					GameItemInfo ownAnvilItem; global::EvvaTec.Marshaler.Read(__msg, out ownAnvilItem);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestChangeOptionEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestChangeOptionEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestChangeOptionEquipmentOK( remote, rmiContext , oldEquip , newEquip , changeSlotList , ownAnvilItem , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestChangeOptionEquipmentOK);
+				}
+				break;
+				case Common.CG_RequestEquipmentGemOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					EquipmentInfo equipmentInfo; global::EvvaTec.Marshaler.Read(__msg, out equipmentInfo);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestEquipmentGemOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestEquipmentGemOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestEquipmentGemOK( remote, rmiContext , equipmentInfo , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestEquipmentGemOK);
+				}
+				break;
+				case Common.CG_RequestOwnGameItemListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GameItemInfo> gameitemList; global::EvvaTec.Marshaler.Read(__msg, out gameitemList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnGameItemListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnGameItemListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnGameItemListOK( remote, rmiContext , gameitemList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnGameItemListOK);
+				}
+				break;
+				case Common.CG_RequestHottimeItemUseOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameItemInfo useItemInfo; global::EvvaTec.Marshaler.Read(__msg, out useItemInfo);
+					HotTimeEventData hotTimeData; global::EvvaTec.Marshaler.Read(__msg, out hotTimeData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHottimeItemUseOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHottimeItemUseOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHottimeItemUseOK( remote, rmiContext , useItemInfo , hotTimeData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHottimeItemUseOK);
+				}
+				break;
+				case Common.CG_BuyShopItemOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int buyId; global::Nettention.Proud.Marshaler.Read(__msg, out buyId);
+					ItemResultInfo resultInfo; global::EvvaTec.Marshaler.Read(__msg, out resultInfo);
+					short bonusMultiplyValue; global::Nettention.Proud.Marshaler.Read(__msg, out bonusMultiplyValue);
+					short hasPurchasedGoldFlag; global::Nettention.Proud.Marshaler.Read(__msg, out hasPurchasedGoldFlag);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyShopItemOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyShopItemOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyShopItemOK( remote, rmiContext , buyId , resultInfo , bonusMultiplyValue , hasPurchasedGoldFlag , ownJewel , ownFriendPoint , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyShopItemOK);
+				}
+				break;
+				case Common.CG_BuyJewelOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					short hasPurchasedGemFlag; global::Nettention.Proud.Marshaler.Read(__msg, out hasPurchasedGemFlag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyJewelOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyJewelOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyJewelOK( remote, rmiContext , ownJewel , hasPurchasedGemFlag );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyJewelOK);
+				}
+				break;
+				case Common.CG_BuyRandomUnitOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GameUnitInfo> unitInfoList; global::EvvaTec.Marshaler.Read(__msg, out unitInfoList);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					int ownSoulStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownSoulStone);
+					short freeCount; global::Nettention.Proud.Marshaler.Read(__msg, out freeCount);
+					int freeRemainSec; global::Nettention.Proud.Marshaler.Read(__msg, out freeRemainSec);
+					short freePremiumCount; global::Nettention.Proud.Marshaler.Read(__msg, out freePremiumCount);
+					int freePremiumRemainSec; global::Nettention.Proud.Marshaler.Read(__msg, out freePremiumRemainSec);
+					int rareUnitCount; global::Nettention.Proud.Marshaler.Read(__msg, out rareUnitCount);
+					int soulPiceIndex; global::Nettention.Proud.Marshaler.Read(__msg, out soulPiceIndex);
+					int gambleMileage; global::Nettention.Proud.Marshaler.Read(__msg, out gambleMileage);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyRandomUnitOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyRandomUnitOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyRandomUnitOK( remote, rmiContext , unitInfoList , ownGold , ownJewel , ownSoulStone , freeCount , freeRemainSec , freePremiumCount , freePremiumRemainSec , rareUnitCount , soulPiceIndex , gambleMileage );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyRandomUnitOK);
+				}
+				break;
+				case Common.CG_BuyRandomEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<EquipmentInfo> equipmentList; global::EvvaTec.Marshaler.Read(__msg, out equipmentList);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					int ownSoulStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownSoulStone);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyRandomEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyRandomEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyRandomEquipmentOK( remote, rmiContext , equipmentList , ownGold , ownJewel , ownSoulStone );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyRandomEquipmentOK);
+				}
+				break;
+				case Common.CG_BuyGameUnitSlotOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short prevSlotCount; global::Nettention.Proud.Marshaler.Read(__msg, out prevSlotCount);
+					short currentSlotCount; global::Nettention.Proud.Marshaler.Read(__msg, out currentSlotCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyGameUnitSlotOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyGameUnitSlotOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyGameUnitSlotOK( remote, rmiContext , prevSlotCount , currentSlotCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyGameUnitSlotOK);
+				}
+				break;
+				case Common.CG_BuyEquipmentSlotOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short prevSlotCount; global::Nettention.Proud.Marshaler.Read(__msg, out prevSlotCount);
+					short currentSlotCount; global::Nettention.Proud.Marshaler.Read(__msg, out currentSlotCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyEquipmentSlotOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyEquipmentSlotOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyEquipmentSlotOK( remote, rmiContext , prevSlotCount , currentSlotCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyEquipmentSlotOK);
+				}
+				break;
+				case Common.CG_BuyPremiumServiceOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short remainDays; global::Nettention.Proud.Marshaler.Read(__msg, out remainDays);
+					short weekRemainDays; global::Nettention.Proud.Marshaler.Read(__msg, out weekRemainDays);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyPremiumServiceOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyPremiumServiceOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyPremiumServiceOK( remote, rmiContext , remainDays , weekRemainDays , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyPremiumServiceOK);
+				}
+				break;
+				case Common.CG_BuyPackageItemOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyPackageItemOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyPackageItemOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyPackageItemOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyPackageItemOK);
+				}
+				break;
+				case Common.CG_RequestResetPackageListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ResetPackageInfo> packageList; global::EvvaTec.Marshaler.Read(__msg, out packageList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestResetPackageListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestResetPackageListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestResetPackageListOK( remote, rmiContext , packageList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestResetPackageListOK);
+				}
+				break;
+				case Common.CG_RequestResetPackageBuyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int packageID; global::Nettention.Proud.Marshaler.Read(__msg, out packageID);
+					System.Collections.Generic.List<GameItemInfo> itemInfoList; global::EvvaTec.Marshaler.Read(__msg, out itemInfoList);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestResetPackageBuyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestResetPackageBuyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestResetPackageBuyOK( remote, rmiContext , packageID , itemInfoList , ownGold , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestResetPackageBuyOK);
+				}
+				break;
+				case Common.CG_SellUnitOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid unitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out unitUUID);
+					int soldGold; global::Nettention.Proud.Marshaler.Read(__msg, out soldGold);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownMultipiece; global::Nettention.Proud.Marshaler.Read(__msg, out ownMultipiece);
+					core.PostCheckReadMessage(__msg, RmiName_CG_SellUnitOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_SellUnitOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_SellUnitOK( remote, rmiContext , unitUUID , soldGold , ownGold , ownMultipiece );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_SellUnitOK);
+				}
+				break;
+				case Common.CG_SellEquipmentOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<System.Guid> soldEquipmentList; global::EvvaTec.Marshaler.Read(__msg, out soldEquipmentList);
+					long soldGold; global::Nettention.Proud.Marshaler.Read(__msg, out soldGold);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_SellEquipmentOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_SellEquipmentOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_SellEquipmentOK( remote, rmiContext , soldEquipmentList , soldGold , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_SellEquipmentOK);
+				}
+				break;
+				case Common.CG_SellItemOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					long soldGold; global::Nettention.Proud.Marshaler.Read(__msg, out soldGold);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					System.Collections.Generic.List<SellItemInfo> itemList; global::EvvaTec.Marshaler.Read(__msg, out itemList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_SellItemOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_SellItemOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_SellItemOK( remote, rmiContext , soldGold , ownGold , itemList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_SellItemOK);
+				}
+				break;
+				case Common.CG_RequestMailListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<UserMailInfo> mailList; global::EvvaTec.Marshaler.Read(__msg, out mailList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMailListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMailListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMailListOK( remote, rmiContext , mailList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMailListOK);
+				}
+				break;
+				case Common.CG_RequestMailConfirmOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid confirmedMailUUID; global::Nettention.Proud.Marshaler.Read(__msg, out confirmedMailUUID);
+					ItemResultInfo resultInfo; global::EvvaTec.Marshaler.Read(__msg, out resultInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMailConfirmOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMailConfirmOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMailConfirmOK( remote, rmiContext , confirmedMailUUID , resultInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMailConfirmOK);
+				}
+				break;
+				case Common.CG_RequestMailCheckOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int totalMailCount; global::Nettention.Proud.Marshaler.Read(__msg, out totalMailCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMailCheckOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMailCheckOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMailCheckOK( remote, rmiContext , totalMailCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMailCheckOK);
+				}
+				break;
+				case Common.CG_RequestMailConfirmAllOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<System.Guid> deleteUUIDList; global::EvvaTec.Marshaler.Read(__msg, out deleteUUIDList);
+					MailConfirmAllData allData; global::EvvaTec.Marshaler.Read(__msg, out allData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMailConfirmAllOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMailConfirmAllOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMailConfirmAllOK( remote, rmiContext , deleteUUIDList , allData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMailConfirmAllOK);
+				}
+				break;
+				case Common.CG_RequestOwnHeroListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<HeroInfo> heroInfoList; global::EvvaTec.Marshaler.Read(__msg, out heroInfoList);
+					int currentHeroRepIndex; global::Nettention.Proud.Marshaler.Read(__msg, out currentHeroRepIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnHeroListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnHeroListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnHeroListOK( remote, rmiContext , heroInfoList , currentHeroRepIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnHeroListOK);
+				}
+				break;
+				case Common.CG_RequestHeroEquipOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int currentHeroRepIndex; global::Nettention.Proud.Marshaler.Read(__msg, out currentHeroRepIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHeroEquipOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHeroEquipOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHeroEquipOK( remote, rmiContext , currentHeroRepIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHeroEquipOK);
+				}
+				break;
+				case Common.CG_RequestOwnSoulPieceInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<SoulPieceInfo> soulPieceInfoList; global::EvvaTec.Marshaler.Read(__msg, out soulPieceInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnSoulPieceInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnSoulPieceInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnSoulPieceInfoOK( remote, rmiContext , soulPieceInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnSoulPieceInfoOK);
+				}
+				break;
+				case Common.CG_RequestBuildSoulWithPieceOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					SoulPieceInfo currentPieceInfo; global::EvvaTec.Marshaler.Read(__msg, out currentPieceInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestBuildSoulWithPieceOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestBuildSoulWithPieceOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestBuildSoulWithPieceOK( remote, rmiContext , currentPieceInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestBuildSoulWithPieceOK);
+				}
+				break;
+				case Common.CG_RequestBuildSoulConditionOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					SoulPieceInfo currentPieceInfo; global::EvvaTec.Marshaler.Read(__msg, out currentPieceInfo);
+					GameUnitInfo newGameUnit; global::EvvaTec.Marshaler.Read(__msg, out newGameUnit);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestBuildSoulConditionOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestBuildSoulConditionOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestBuildSoulConditionOK( remote, rmiContext , currentPieceInfo , newGameUnit );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestBuildSoulConditionOK);
+				}
+				break;
+				case Common.CG_RequestBuildSoulImmediatelyCompleteOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					SoulPieceInfo currentPieceInfo; global::EvvaTec.Marshaler.Read(__msg, out currentPieceInfo);
+					GameUnitInfo newGameUnit; global::EvvaTec.Marshaler.Read(__msg, out newGameUnit);
+					int ownDia; global::Nettention.Proud.Marshaler.Read(__msg, out ownDia);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestBuildSoulImmediatelyCompleteOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestBuildSoulImmediatelyCompleteOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestBuildSoulImmediatelyCompleteOK( remote, rmiContext , currentPieceInfo , newGameUnit , ownDia );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestBuildSoulImmediatelyCompleteOK);
+				}
+				break;
+				case Common.CG_RequestDailyAttendanceInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					bool firstAttendToday; global::Nettention.Proud.Marshaler.Read(__msg, out firstAttendToday);
+					bool givenVipReward; global::Nettention.Proud.Marshaler.Read(__msg, out givenVipReward);
+					short month; global::Nettention.Proud.Marshaler.Read(__msg, out month);
+					short attendanceDays; global::Nettention.Proud.Marshaler.Read(__msg, out attendanceDays);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestDailyAttendanceInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestDailyAttendanceInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestDailyAttendanceInfoOK( remote, rmiContext , firstAttendToday , givenVipReward , month , attendanceDays );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestDailyAttendanceInfoOK);
+				}
+				break;
+				case Common.CG_RequestDailyAttendanceRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short attendanceDay; global::Nettention.Proud.Marshaler.Read(__msg, out attendanceDay);
+					bool firstAttendToday; global::Nettention.Proud.Marshaler.Read(__msg, out firstAttendToday);
+					bool givenVipReward; global::Nettention.Proud.Marshaler.Read(__msg, out givenVipReward);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestDailyAttendanceRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestDailyAttendanceRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestDailyAttendanceRewardOK( remote, rmiContext , attendanceDay , firstAttendToday , givenVipReward );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestDailyAttendanceRewardOK);
+				}
+				break;
+				case Common.CG_RequestDailyMissionInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					MissionStatus status; global::EvvaTec.Marshaler.Read(__msg, out status);
+					System.Collections.Generic.List<MissionData> missionDataList; global::EvvaTec.Marshaler.Read(__msg, out missionDataList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestDailyMissionInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestDailyMissionInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestDailyMissionInfoOK( remote, rmiContext , status , missionDataList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestDailyMissionInfoOK);
+				}
+				break;
+				case Common.CG_RequestDailyMissionRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					MissionReward reward; global::EvvaTec.Marshaler.Read(__msg, out reward);
+					bool bDailyMission; global::Nettention.Proud.Marshaler.Read(__msg, out bDailyMission);
+					bool bWeeklyMission; global::Nettention.Proud.Marshaler.Read(__msg, out bWeeklyMission);
+					bool bMonthlyMission; global::Nettention.Proud.Marshaler.Read(__msg, out bMonthlyMission);
+					bool changeAllClearMissionStatus; global::Nettention.Proud.Marshaler.Read(__msg, out changeAllClearMissionStatus);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestDailyMissionRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestDailyMissionRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestDailyMissionRewardOK( remote, rmiContext , reward , bDailyMission , bWeeklyMission , bMonthlyMission , changeAllClearMissionStatus );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestDailyMissionRewardOK);
+				}
+				break;
+				case Common.CG_RequestAchievementInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<AchievementData> infos; global::EvvaTec.Marshaler.Read(__msg, out infos);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestAchievementInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestAchievementInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestAchievementInfoOK( remote, rmiContext , infos );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestAchievementInfoOK);
+				}
+				break;
+				case Common.CG_RequestAchievementRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ItemResultInfo> itemResultInfoList; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfoList);
+					AchievementData data; global::EvvaTec.Marshaler.Read(__msg, out data);
+					bool bAchievement; global::Nettention.Proud.Marshaler.Read(__msg, out bAchievement);
+					bool bAchievement_dungeon; global::Nettention.Proud.Marshaler.Read(__msg, out bAchievement_dungeon);
+					bool bAchievement_courage; global::Nettention.Proud.Marshaler.Read(__msg, out bAchievement_courage);
+					int perfectClearAchievement; global::Nettention.Proud.Marshaler.Read(__msg, out perfectClearAchievement);
+					bool isMailReward; global::Nettention.Proud.Marshaler.Read(__msg, out isMailReward);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestAchievementRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestAchievementRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestAchievementRewardOK( remote, rmiContext , itemResultInfoList , data , bAchievement , bAchievement_dungeon , bAchievement_courage , perfectClearAchievement , isMailReward );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestAchievementRewardOK);
+				}
+				break;
+				case Common.CG_RequestEquipmentMissionRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int equipmentMissionID; global::Nettention.Proud.Marshaler.Read(__msg, out equipmentMissionID);
+					LobbyRedDot_EquipmentMissionInfo equipmentMissionInfo; global::EvvaTec.Marshaler.Read(__msg, out equipmentMissionInfo);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestEquipmentMissionRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestEquipmentMissionRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestEquipmentMissionRewardOK( remote, rmiContext , equipmentMissionID , equipmentMissionInfo , itemResultInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestEquipmentMissionRewardOK);
+				}
+				break;
+				case Common.CG_RequestEquipmentMissionNotifiyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					LobbyRedDot_EquipmentMissionInfo equipmentMissionInfo; global::EvvaTec.Marshaler.Read(__msg, out equipmentMissionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestEquipmentMissionNotifiyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestEquipmentMissionNotifiyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestEquipmentMissionNotifiyOK( remote, rmiContext , equipmentMissionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestEquipmentMissionNotifiyOK);
+				}
+				break;
+				case Common.CG_RequestCurrentHeroQuestCheatClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int nextQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out nextQuestIndex);
+					bool isAwaken; global::Nettention.Proud.Marshaler.Read(__msg, out isAwaken);
+					System.Collections.Generic.List<sbyte> awakenSlotList; global::EvvaTec.Marshaler.Read(__msg, out awakenSlotList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCurrentHeroQuestCheatClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCurrentHeroQuestCheatClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCurrentHeroQuestCheatClearOK( remote, rmiContext , nextQuestIndex , isAwaken , awakenSlotList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCurrentHeroQuestCheatClearOK);
+				}
+				break;
+				case Common.CG_RequestNormalShopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestNormalShopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestNormalShopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestNormalShopListOK( remote, rmiContext , shopInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestNormalShopListOK);
+				}
+				break;
+				case Common.CG_RequestNormalShopRefreshByJewelOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestNormalShopRefreshByJewelOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestNormalShopRefreshByJewelOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestNormalShopRefreshByJewelOK( remote, rmiContext , shopInfo , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestNormalShopRefreshByJewelOK);
+				}
+				break;
+				case Common.CG_RequestNormalShopSlotUnlockOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short unlockCount; global::Nettention.Proud.Marshaler.Read(__msg, out unlockCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestNormalShopSlotUnlockOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestNormalShopSlotUnlockOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestNormalShopSlotUnlockOK( remote, rmiContext , unlockCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestNormalShopSlotUnlockOK);
+				}
+				break;
+				case Common.CG_BuyNormalShopProductOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					int slotIdx; global::Nettention.Proud.Marshaler.Read(__msg, out slotIdx);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyNormalShopProductOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyNormalShopProductOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyNormalShopProductOK( remote, rmiContext , itemResultInfo , slotIdx , ownJewel , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyNormalShopProductOK);
+				}
+				break;
+				case Common.CG_RequestSecretShopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					SecretShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSecretShopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSecretShopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSecretShopListOK( remote, rmiContext , shopInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSecretShopListOK);
+				}
+				break;
+				case Common.CG_RequestSecretShopRefreshByJewelOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					SecretShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSecretShopRefreshByJewelOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSecretShopRefreshByJewelOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSecretShopRefreshByJewelOK( remote, rmiContext , shopInfo , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSecretShopRefreshByJewelOK);
+				}
+				break;
+				case Common.CG_RequestSecretShopSlotUnlockOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short unlockCount; global::Nettention.Proud.Marshaler.Read(__msg, out unlockCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSecretShopSlotUnlockOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSecretShopSlotUnlockOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSecretShopSlotUnlockOK( remote, rmiContext , unlockCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSecretShopSlotUnlockOK);
+				}
+				break;
+				case Common.CG_BuySecretShopProductOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					int slotIdx; global::Nettention.Proud.Marshaler.Read(__msg, out slotIdx);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuySecretShopProductOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuySecretShopProductOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuySecretShopProductOK( remote, rmiContext , itemResultInfo , slotIdx , ownJewel , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuySecretShopProductOK);
+				}
+				break;
+				case Common.GC_NotifySecretShopAppear: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					bool firstAppear; global::Nettention.Proud.Marshaler.Read(__msg, out firstAppear);
+					int remainDisappearSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainDisappearSec);
+					core.PostCheckReadMessage(__msg, RmiName_GC_NotifySecretShopAppear);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_GC_NotifySecretShopAppear; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = GC_NotifySecretShopAppear( remote, rmiContext , firstAppear , remainDisappearSec );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_GC_NotifySecretShopAppear);
+				}
+				break;
+				case Common.CG_RequestArenaShopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaShopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaShopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaShopListOK( remote, rmiContext , shopInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaShopListOK);
+				}
+				break;
+				case Common.CG_RequestArenaShopRefreshByTopazOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					int ownTopaz; global::Nettention.Proud.Marshaler.Read(__msg, out ownTopaz);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaShopRefreshByTopazOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaShopRefreshByTopazOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaShopRefreshByTopazOK( remote, rmiContext , shopInfo , ownTopaz );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaShopRefreshByTopazOK);
+				}
+				break;
+				case Common.CG_RequestArenaShopSlotUnlockOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short unlockCount; global::Nettention.Proud.Marshaler.Read(__msg, out unlockCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaShopSlotUnlockOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaShopSlotUnlockOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaShopSlotUnlockOK( remote, rmiContext , unlockCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaShopSlotUnlockOK);
+				}
+				break;
+				case Common.CG_BuyArenaShopProductOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					int slotIdx; global::Nettention.Proud.Marshaler.Read(__msg, out slotIdx);
+					int ownTopaz; global::Nettention.Proud.Marshaler.Read(__msg, out ownTopaz);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyArenaShopProductOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyArenaShopProductOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyArenaShopProductOK( remote, rmiContext , itemResultInfo , slotIdx , ownTopaz );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyArenaShopProductOK);
+				}
+				break;
+				case Common.CG_RequestRubyShopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRubyShopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRubyShopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRubyShopListOK( remote, rmiContext , shopInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRubyShopListOK);
+				}
+				break;
+				case Common.CG_RequestRubyShopRefreshByRubyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ShopInfo shopInfo; global::EvvaTec.Marshaler.Read(__msg, out shopInfo);
+					int ownRuby; global::Nettention.Proud.Marshaler.Read(__msg, out ownRuby);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRubyShopRefreshByRubyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRubyShopRefreshByRubyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRubyShopRefreshByRubyOK( remote, rmiContext , shopInfo , ownRuby );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRubyShopRefreshByRubyOK);
+				}
+				break;
+				case Common.CG_RequestRubyShopSlotUnlockOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short unlockCount; global::Nettention.Proud.Marshaler.Read(__msg, out unlockCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRubyShopSlotUnlockOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRubyShopSlotUnlockOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRubyShopSlotUnlockOK( remote, rmiContext , unlockCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRubyShopSlotUnlockOK);
+				}
+				break;
+				case Common.CG_BuyRubyShopProductOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					int slotIdx; global::Nettention.Proud.Marshaler.Read(__msg, out slotIdx);
+					int ownRuby; global::Nettention.Proud.Marshaler.Read(__msg, out ownRuby);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyRubyShopProductOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyRubyShopProductOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyRubyShopProductOK( remote, rmiContext , itemResultInfo , slotIdx , ownRuby );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyRubyShopProductOK);
+				}
+				break;
+				case Common.CG_RequestCampShopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<CampMoneyShopProduct> shopList; global::EvvaTec.Marshaler.Read(__msg, out shopList);
+					int nextResetSec; global::Nettention.Proud.Marshaler.Read(__msg, out nextResetSec);
+					int ownCampMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ownCampMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCampShopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCampShopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCampShopListOK( remote, rmiContext , shopList , nextResetSec , ownCampMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCampShopListOK);
+				}
+				break;
+				case Common.CG_RequestCampShopProductOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					CampMoneyShopProduct productInfo; global::EvvaTec.Marshaler.Read(__msg, out productInfo);
+					int ownCampMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ownCampMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCampShopProductOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCampShopProductOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCampShopProductOK( remote, rmiContext , itemResultInfo , productInfo , ownCampMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCampShopProductOK);
+				}
+				break;
+				case Common.CG_RequestGuildShopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildShopProduct> shopList; global::EvvaTec.Marshaler.Read(__msg, out shopList);
+					int ownGuildCoin; global::Nettention.Proud.Marshaler.Read(__msg, out ownGuildCoin);
+					int ownHeroCoin; global::Nettention.Proud.Marshaler.Read(__msg, out ownHeroCoin);
+					int remainTimeSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainTimeSec);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildShopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildShopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildShopListOK( remote, rmiContext , shopList , ownGuildCoin , ownHeroCoin , remainTimeSec );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildShopListOK);
+				}
+				break;
+				case Common.CG_RequestGuildShopBuyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int productId; global::Nettention.Proud.Marshaler.Read(__msg, out productId);
+					int productId_buyCount; global::Nettention.Proud.Marshaler.Read(__msg, out productId_buyCount);
+					int ownGuildCoin; global::Nettention.Proud.Marshaler.Read(__msg, out ownGuildCoin);
+					int ownHeroCoin; global::Nettention.Proud.Marshaler.Read(__msg, out ownHeroCoin);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildShopBuyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildShopBuyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildShopBuyOK( remote, rmiContext , productId , productId_buyCount , ownGuildCoin , ownHeroCoin );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildShopBuyOK);
+				}
+				break;
+				case Common.CG_RequestRandomSoulFreeCouponInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short freeCouponCount; global::Nettention.Proud.Marshaler.Read(__msg, out freeCouponCount);
+					int remainCouponSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainCouponSec);
+					short freePremiumCouponCount; global::Nettention.Proud.Marshaler.Read(__msg, out freePremiumCouponCount);
+					int remainPremiumCouponSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainPremiumCouponSec);
+					bool heroGamble1_Advantage; global::Nettention.Proud.Marshaler.Read(__msg, out heroGamble1_Advantage);
+					bool heroGamble10_Advantage; global::Nettention.Proud.Marshaler.Read(__msg, out heroGamble10_Advantage);
+					short maxRareUnitCount; global::Nettention.Proud.Marshaler.Read(__msg, out maxRareUnitCount);
+					short rareUnitCount; global::Nettention.Proud.Marshaler.Read(__msg, out rareUnitCount);
+					int gambleMilage; global::Nettention.Proud.Marshaler.Read(__msg, out gambleMilage);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRandomSoulFreeCouponInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRandomSoulFreeCouponInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRandomSoulFreeCouponInfoOK( remote, rmiContext , freeCouponCount , remainCouponSec , freePremiumCouponCount , remainPremiumCouponSec , heroGamble1_Advantage , heroGamble10_Advantage , maxRareUnitCount , rareUnitCount , gambleMilage );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRandomSoulFreeCouponInfoOK);
+				}
+				break;
+				case Common.CG_RequestGambleMileageRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int gambleMilage; global::Nettention.Proud.Marshaler.Read(__msg, out gambleMilage);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGambleMileageRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGambleMileageRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGambleMileageRewardOK( remote, rmiContext , gambleMilage );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGambleMileageRewardOK);
+				}
+				break;
+				case Common.CG_RequestOtherUserGameUnitListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GameUnitInfo> gameUnitInfoList; global::EvvaTec.Marshaler.Read(__msg, out gameUnitInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOtherUserGameUnitListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOtherUserGameUnitListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOtherUserGameUnitListOK( remote, rmiContext , gameUnitInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOtherUserGameUnitListOK);
+				}
+				break;
+				case Common.CG_RequestOpponentVisitOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					OpponentInfo oppInfo; global::EvvaTec.Marshaler.Read(__msg, out oppInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOpponentVisitOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOpponentVisitOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOpponentVisitOK( remote, rmiContext , oppInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOpponentVisitOK);
+				}
+				break;
+				case Common.GC_NotifyAchievementComplete: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<AchievementData> completeAchievementList; global::EvvaTec.Marshaler.Read(__msg, out completeAchievementList);
+					System.Collections.Generic.List<MissionData> completeMissionList; global::EvvaTec.Marshaler.Read(__msg, out completeMissionList);
+					System.Collections.Generic.List<EtcMissionData> completeEtcMissionList; global::EvvaTec.Marshaler.Read(__msg, out completeEtcMissionList);
+					GuideMissionData completeGuideMissionInfo; global::EvvaTec.Marshaler.Read(__msg, out completeGuideMissionInfo);
+					System.Collections.Generic.List<FestivalResult> completeFestival; global::EvvaTec.Marshaler.Read(__msg, out completeFestival);
+					core.PostCheckReadMessage(__msg, RmiName_GC_NotifyAchievementComplete);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_GC_NotifyAchievementComplete; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = GC_NotifyAchievementComplete( remote, rmiContext , completeAchievementList , completeMissionList , completeEtcMissionList , completeGuideMissionInfo , completeFestival );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_GC_NotifyAchievementComplete);
+				}
+				break;
+				case Common.CG_RequestTutorialSequenceUpdateOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short sequenceIndex; global::Nettention.Proud.Marshaler.Read(__msg, out sequenceIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestTutorialSequenceUpdateOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestTutorialSequenceUpdateOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestTutorialSequenceUpdateOK( remote, rmiContext , sequenceIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestTutorialSequenceUpdateOK);
+				}
+				break;
+				case Common.CG_RequestTutorialStatusFlagUpdateOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestTutorialStatusFlagUpdateOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestTutorialStatusFlagUpdateOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestTutorialStatusFlagUpdateOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestTutorialStatusFlagUpdateOK);
+				}
+				break;
+				case Common.CG_RequestSoulCombineStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameUnitInfo newUnitInfo; global::EvvaTec.Marshaler.Read(__msg, out newUnitInfo);
+					System.Collections.Generic.List<System.Guid> materialList; global::EvvaTec.Marshaler.Read(__msg, out materialList);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownArcaneStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownArcaneStone);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSoulCombineStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSoulCombineStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSoulCombineStartOK( remote, rmiContext , newUnitInfo , materialList , ownGold , ownArcaneStone );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSoulCombineStartOK);
+				}
+				break;
+				case Common.CG_RequestCurrentGameTeamInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameTeamDBType gameTeamType; global::EvvaTec.Marshaler.Read(__msg, out gameTeamType);
+					System.Guid leaderUnit; global::Nettention.Proud.Marshaler.Read(__msg, out leaderUnit);
+					System.Collections.Generic.List<System.Guid> teamUnitList; global::EvvaTec.Marshaler.Read(__msg, out teamUnitList);
+					System.Collections.Generic.List<bool> activeSkillLockFlagList; global::EvvaTec.Marshaler.Read(__msg, out activeSkillLockFlagList);
+					System.Collections.Generic.List<int> activeSkillOrderFlagList; global::EvvaTec.Marshaler.Read(__msg, out activeSkillOrderFlagList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCurrentGameTeamInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCurrentGameTeamInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCurrentGameTeamInfoOK( remote, rmiContext , gameTeamType , leaderUnit , teamUnitList , activeSkillLockFlagList , activeSkillOrderFlagList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCurrentGameTeamInfoOK);
+				}
+				break;
+				case Common.CG_RequestCurrentGameTeamUpdateOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameTeamDBType gameTeamType; global::EvvaTec.Marshaler.Read(__msg, out gameTeamType);
+					PacketError result; global::EvvaTec.Marshaler.Read(__msg, out result);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCurrentGameTeamUpdateOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCurrentGameTeamUpdateOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCurrentGameTeamUpdateOK( remote, rmiContext , gameTeamType , result );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCurrentGameTeamUpdateOK);
+				}
+				break;
+				case Common.CG_RequestFenretoAuthOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					AuthUserInfo user; global::EvvaTec.Marshaler.Read(__msg, out user);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFenretoAuthOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFenretoAuthOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFenretoAuthOK( remote, rmiContext , user );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFenretoAuthOK);
+				}
+				break;
+				case Common.CG_RequestBillingInitializeOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					BillingInitializeResult result; global::EvvaTec.Marshaler.Read(__msg, out result);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestBillingInitializeOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestBillingInitializeOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestBillingInitializeOK( remote, rmiContext , result );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestBillingInitializeOK);
+				}
+				break;
+				case Common.CG_RequestBillingVerifyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					BillingVerifyResult result; global::EvvaTec.Marshaler.Read(__msg, out result);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestBillingVerifyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestBillingVerifyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestBillingVerifyOK( remote, rmiContext , result );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestBillingVerifyOK);
+				}
+				break;
+				case Common.CG_RequestCouponVerifyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					CouponVerifyResult result; global::EvvaTec.Marshaler.Read(__msg, out result);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCouponVerifyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCouponVerifyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCouponVerifyOK( remote, rmiContext , result );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCouponVerifyOK);
+				}
+				break;
+				case Common.CG_RequestGatherInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<UserGatherData> gatherList; global::EvvaTec.Marshaler.Read(__msg, out gatherList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGatherInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGatherInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGatherInfoOK( remote, rmiContext , gatherList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGatherInfoOK);
+				}
+				break;
+				case Common.CG_RequestGatherStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemType type; global::EvvaTec.Marshaler.Read(__msg, out type);
+					int nAddValue; global::Nettention.Proud.Marshaler.Read(__msg, out nAddValue);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGatherStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGatherStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGatherStartOK( remote, rmiContext , type , nAddValue );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGatherStartOK);
+				}
+				break;
+				case Common.CG_RequestEventListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<EventData> eventDataList; global::EvvaTec.Marshaler.Read(__msg, out eventDataList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestEventListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestEventListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestEventListOK( remote, rmiContext , eventDataList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestEventListOK);
+				}
+				break;
+				case Common.CG_RequestExpansionEventListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<CommonExpansionEventData> promotionDataList; global::EvvaTec.Marshaler.Read(__msg, out promotionDataList);
+					System.Collections.Generic.List<LevelArrivalEventData> levelArrivalList; global::EvvaTec.Marshaler.Read(__msg, out levelArrivalList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestExpansionEventListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestExpansionEventListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestExpansionEventListOK( remote, rmiContext , promotionDataList , levelArrivalList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestExpansionEventListOK);
+				}
+				break;
+				case Common.CG_RequestExpansionEventRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ExpansionEventType eventType; global::EvvaTec.Marshaler.Read(__msg, out eventType);
+					short rewardIndex; global::Nettention.Proud.Marshaler.Read(__msg, out rewardIndex);
+					System.Collections.Generic.List<ItemResultInfo> rewardList; global::EvvaTec.Marshaler.Read(__msg, out rewardList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestExpansionEventRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestExpansionEventRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestExpansionEventRewardOK( remote, rmiContext , eventType , rewardIndex , rewardList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestExpansionEventRewardOK);
+				}
+				break;
+				case Common.CG_RequestNoticeListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<NoticeInfo> NoticeInfoList; global::EvvaTec.Marshaler.Read(__msg, out NoticeInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestNoticeListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestNoticeListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestNoticeListOK( remote, rmiContext , NoticeInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestNoticeListOK);
+				}
+				break;
+				case Common.CG_RequestHotTimeEventListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<HotTimeEventData> eventDataList; global::EvvaTec.Marshaler.Read(__msg, out eventDataList);
+					System.Collections.Generic.List<FestivalServerInfo> festivalArray; global::EvvaTec.Marshaler.Read(__msg, out festivalArray);
+					System.Collections.Generic.List<FestivalResult> userFestivalResult; global::EvvaTec.Marshaler.Read(__msg, out userFestivalResult);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHotTimeEventListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHotTimeEventListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHotTimeEventListOK( remote, rmiContext , eventDataList , festivalArray , userFestivalResult );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHotTimeEventListOK);
+				}
+				break;
+				case Common.CG_RequestMaintenanceNoticeOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int timeToSec; global::Nettention.Proud.Marshaler.Read(__msg, out timeToSec);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMaintenanceNoticeOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMaintenanceNoticeOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMaintenanceNoticeOK( remote, rmiContext , timeToSec );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMaintenanceNoticeOK);
+				}
+				break;
+				case Common.CG_BuyPackageOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ItemResultInfo> itemResultInfoList; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_BuyPackageOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_BuyPackageOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_BuyPackageOK( remote, rmiContext , itemResultInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_BuyPackageOK);
+				}
+				break;
+				case Common.CG_RequestNewbieInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short newbieDayCount; global::Nettention.Proud.Marshaler.Read(__msg, out newbieDayCount);
+					short newbieClearCount; global::Nettention.Proud.Marshaler.Read(__msg, out newbieClearCount);
+					System.Collections.Generic.List<EtcMissionData> missionDatas; global::EvvaTec.Marshaler.Read(__msg, out missionDatas);
+					int newbieProgressDay; global::Nettention.Proud.Marshaler.Read(__msg, out newbieProgressDay);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestNewbieInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestNewbieInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestNewbieInfoOK( remote, rmiContext , newbieDayCount , newbieClearCount , missionDatas , newbieProgressDay );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestNewbieInfoOK);
+				}
+				break;
+				case Common.CG_RequestComebackInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short comebackDayCount; global::Nettention.Proud.Marshaler.Read(__msg, out comebackDayCount);
+					short comebackClearCount; global::Nettention.Proud.Marshaler.Read(__msg, out comebackClearCount);
+					System.Collections.Generic.List<EtcMissionData> missionDatas; global::EvvaTec.Marshaler.Read(__msg, out missionDatas);
+					int comebackProgressDay; global::Nettention.Proud.Marshaler.Read(__msg, out comebackProgressDay);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestComebackInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestComebackInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestComebackInfoOK( remote, rmiContext , comebackDayCount , comebackClearCount , missionDatas , comebackProgressDay );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestComebackInfoOK);
+				}
+				break;
+				case Common.CG_RequestFacebookPostingInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<EtcMissionData> missionDatas; global::EvvaTec.Marshaler.Read(__msg, out missionDatas);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFacebookPostingInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFacebookPostingInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFacebookPostingInfoOK( remote, rmiContext , missionDatas );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFacebookPostingInfoOK);
+				}
+				break;
+				case Common.CG_RequestNewbieRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int missionID; global::Nettention.Proud.Marshaler.Read(__msg, out missionID);
+					short newbieDayCount; global::Nettention.Proud.Marshaler.Read(__msg, out newbieDayCount);
+					short newbieClearCount; global::Nettention.Proud.Marshaler.Read(__msg, out newbieClearCount);
+					System.Collections.Generic.List<EtcMissionData> missionDatas; global::EvvaTec.Marshaler.Read(__msg, out missionDatas);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestNewbieRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestNewbieRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestNewbieRewardOK( remote, rmiContext , missionID , newbieDayCount , newbieClearCount , missionDatas );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestNewbieRewardOK);
+				}
+				break;
+				case Common.CG_RequestComebackRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int missionID; global::Nettention.Proud.Marshaler.Read(__msg, out missionID);
+					short comebackDayCount; global::Nettention.Proud.Marshaler.Read(__msg, out comebackDayCount);
+					short comebackClearCount; global::Nettention.Proud.Marshaler.Read(__msg, out comebackClearCount);
+					System.Collections.Generic.List<EtcMissionData> missionDatas; global::EvvaTec.Marshaler.Read(__msg, out missionDatas);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestComebackRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestComebackRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestComebackRewardOK( remote, rmiContext , missionID , comebackDayCount , comebackClearCount , missionDatas );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestComebackRewardOK);
+				}
+				break;
+				case Common.CG_RequestFacebookPostingRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int missionID; global::Nettention.Proud.Marshaler.Read(__msg, out missionID);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFacebookPostingRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFacebookPostingRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFacebookPostingRewardOK( remote, rmiContext , missionID , itemResultInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFacebookPostingRewardOK);
+				}
+				break;
+				case Common.CG_RequestGuildOwnUserInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildInfo guildInfo; global::EvvaTec.Marshaler.Read(__msg, out guildInfo);
+					GuildMemberInfo ownGuildMemberInfo; global::EvvaTec.Marshaler.Read(__msg, out ownGuildMemberInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildOwnUserInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildOwnUserInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildOwnUserInfoOK( remote, rmiContext , guildInfo , ownGuildMemberInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildOwnUserInfoOK);
+				}
+				break;
+				case Common.CG_RequestGuildInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildInfo guildInfo; global::EvvaTec.Marshaler.Read(__msg, out guildInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildInfoOK( remote, rmiContext , guildInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildInfoOK);
+				}
+				break;
+				case Common.CG_RequestGuildPreviewOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildInfo guildInfo; global::EvvaTec.Marshaler.Read(__msg, out guildInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildPreviewOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildPreviewOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildPreviewOK( remote, rmiContext , guildInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildPreviewOK);
+				}
+				break;
+				case Common.CG_RequestGuildRecommendedListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildInfo> guildInfoList; global::EvvaTec.Marshaler.Read(__msg, out guildInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildRecommendedListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildRecommendedListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildRecommendedListOK( remote, rmiContext , guildInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildRecommendedListOK);
+				}
+				break;
+				case Common.CG_RequestGuildMemberListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildMemberInfo> guildMemberList; global::EvvaTec.Marshaler.Read(__msg, out guildMemberList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildMemberListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildMemberListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildMemberListOK( remote, rmiContext , guildMemberList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildMemberListOK);
+				}
+				break;
+				case Common.CG_RequestGuildApplicantListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildMemberInfo> guildMemberList; global::EvvaTec.Marshaler.Read(__msg, out guildMemberList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildApplicantListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildApplicantListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildApplicantListOK( remote, rmiContext , guildMemberList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildApplicantListOK);
+				}
+				break;
+				case Common.CG_RequestGuildSearchByNameOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildInfo guildInfo; global::EvvaTec.Marshaler.Read(__msg, out guildInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildSearchByNameOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildSearchByNameOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildSearchByNameOK( remote, rmiContext , guildInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildSearchByNameOK);
+				}
+				break;
+				case Common.CG_RequestGuildCreateOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildInfo guildInfo; global::EvvaTec.Marshaler.Read(__msg, out guildInfo);
+					GuildMemberInfo memberInfo; global::EvvaTec.Marshaler.Read(__msg, out memberInfo);
+					long ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildCreateOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildCreateOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildCreateOK( remote, rmiContext , guildInfo , memberInfo , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildCreateOK);
+				}
+				break;
+				case Common.CG_RequestGuildDisbandOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildMemberInfo memberInfo; global::EvvaTec.Marshaler.Read(__msg, out memberInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildDisbandOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildDisbandOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildDisbandOK( remote, rmiContext , memberInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildDisbandOK);
+				}
+				break;
+				case Common.CG_RequestGuildJoinOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildMemberInfo memberInfo; global::EvvaTec.Marshaler.Read(__msg, out memberInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildJoinOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildJoinOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildJoinOK( remote, rmiContext , memberInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildJoinOK);
+				}
+				break;
+				case Common.CG_RequestGuildMemberManageOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildMemberManageAction action; global::EvvaTec.Marshaler.Read(__msg, out action);
+					GuildMemberInfo ownMemberInfo; global::EvvaTec.Marshaler.Read(__msg, out ownMemberInfo);
+					GuildMemberInfo destMemberInfo; global::EvvaTec.Marshaler.Read(__msg, out destMemberInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildMemberManageOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildMemberManageOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildMemberManageOK( remote, rmiContext , action , ownMemberInfo , destMemberInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildMemberManageOK);
+				}
+				break;
+				case Common.CG_RequestGuildChangeSetupInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildInfo guildInfo; global::EvvaTec.Marshaler.Read(__msg, out guildInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildChangeSetupInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildChangeSetupInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildChangeSetupInfoOK( remote, rmiContext , guildInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildChangeSetupInfoOK);
+				}
+				break;
+				case Common.CG_RequestGuildChangeGuildNameOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string guildName; global::Nettention.Proud.Marshaler.Read(__msg, out guildName);
+					int guildMoney; global::Nettention.Proud.Marshaler.Read(__msg, out guildMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildChangeGuildNameOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildChangeGuildNameOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildChangeGuildNameOK( remote, rmiContext , guildName , guildMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildChangeGuildNameOK);
+				}
+				break;
+				case Common.CG_RequestGuildAttendanceOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short todayAttendanceCount; global::Nettention.Proud.Marshaler.Read(__msg, out todayAttendanceCount);
+					GuildMemberInfo memberInfo; global::EvvaTec.Marshaler.Read(__msg, out memberInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildAttendanceOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildAttendanceOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildAttendanceOK( remote, rmiContext , todayAttendanceCount , memberInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildAttendanceOK);
+				}
+				break;
+				case Common.CG_RequestGuildAttendanceRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short lastAttendanceCount; global::Nettention.Proud.Marshaler.Read(__msg, out lastAttendanceCount);
+					GuildMemberInfo memberInfo; global::EvvaTec.Marshaler.Read(__msg, out memberInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildAttendanceRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildAttendanceRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildAttendanceRewardOK( remote, rmiContext , lastAttendanceCount , memberInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildAttendanceRewardOK);
+				}
+				break;
+				case Common.CG_RequestGuildChatEnterOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildChat> chat; global::EvvaTec.Marshaler.Read(__msg, out chat);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildChatEnterOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildChatEnterOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildChatEnterOK( remote, rmiContext , chat );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildChatEnterOK);
+				}
+				break;
+				case Common.CG_RequestGuildChatListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildChat> chatList; global::EvvaTec.Marshaler.Read(__msg, out chatList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildChatListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildChatListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildChatListOK( remote, rmiContext , chatList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildChatListOK);
+				}
+				break;
+				case Common.CG_RequestGuildLevelUpOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int currentGuildLevel; global::Nettention.Proud.Marshaler.Read(__msg, out currentGuildLevel);
+					int useGuildMoney; global::Nettention.Proud.Marshaler.Read(__msg, out useGuildMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildLevelUpOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildLevelUpOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildLevelUpOK( remote, rmiContext , currentGuildLevel , useGuildMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildLevelUpOK);
+				}
+				break;
+				case Common.CG_RequestGuildPartnerPurchaseOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int partnerIndex; global::Nettention.Proud.Marshaler.Read(__msg, out partnerIndex);
+					int partnerLevel; global::Nettention.Proud.Marshaler.Read(__msg, out partnerLevel);
+					int useGuildMoney; global::Nettention.Proud.Marshaler.Read(__msg, out useGuildMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildPartnerPurchaseOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildPartnerPurchaseOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildPartnerPurchaseOK( remote, rmiContext , partnerIndex , partnerLevel , useGuildMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildPartnerPurchaseOK);
+				}
+				break;
+				case Common.CG_RequestGuildPartnerChangeOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int currentPartner; global::Nettention.Proud.Marshaler.Read(__msg, out currentPartner);
+					int useGuildMoney; global::Nettention.Proud.Marshaler.Read(__msg, out useGuildMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildPartnerChangeOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildPartnerChangeOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildPartnerChangeOK( remote, rmiContext , currentPartner , useGuildMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildPartnerChangeOK);
+				}
+				break;
+				case Common.CG_RequestGuildRankInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildRankInfo> guildRankList; global::EvvaTec.Marshaler.Read(__msg, out guildRankList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildRankInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildRankInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildRankInfoOK( remote, rmiContext , guildRankList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildRankInfoOK);
+				}
+				break;
+				case Common.CG_RequestUnitLibraryWriteOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					UnitLibraryData boardData; global::EvvaTec.Marshaler.Read(__msg, out boardData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitLibraryWriteOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitLibraryWriteOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitLibraryWriteOK( remote, rmiContext , boardData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitLibraryWriteOK);
+				}
+				break;
+				case Common.CG_RequestUnitLibraryGoodOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					long boardIndex; global::Nettention.Proud.Marshaler.Read(__msg, out boardIndex);
+					int referenceIndex; global::Nettention.Proud.Marshaler.Read(__msg, out referenceIndex);
+					short goodCount; global::Nettention.Proud.Marshaler.Read(__msg, out goodCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitLibraryGoodOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitLibraryGoodOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitLibraryGoodOK( remote, rmiContext , boardIndex , referenceIndex , goodCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitLibraryGoodOK);
+				}
+				break;
+				case Common.CG_RequestUnitLibraryDeleteOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					long boardIndex; global::Nettention.Proud.Marshaler.Read(__msg, out boardIndex);
+					int referenceIndex; global::Nettention.Proud.Marshaler.Read(__msg, out referenceIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitLibraryDeleteOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitLibraryDeleteOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitLibraryDeleteOK( remote, rmiContext , boardIndex , referenceIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitLibraryDeleteOK);
+				}
+				break;
+				case Common.CG_RequestUnitLibraryListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int referenceIndex; global::Nettention.Proud.Marshaler.Read(__msg, out referenceIndex);
+					System.Collections.Generic.List<UnitLibraryData> boardDatas; global::EvvaTec.Marshaler.Read(__msg, out boardDatas);
+					short goodCount; global::Nettention.Proud.Marshaler.Read(__msg, out goodCount);
+					UnitLibraryEvaluation evalution; global::EvvaTec.Marshaler.Read(__msg, out evalution);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitLibraryListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitLibraryListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitLibraryListOK( remote, rmiContext , referenceIndex , boardDatas , goodCount , evalution );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitLibraryListOK);
+				}
+				break;
+				case Common.CG_RequestUnitLibraryEvaluateOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int referenceIndex; global::Nettention.Proud.Marshaler.Read(__msg, out referenceIndex);
+					int evaluate; global::Nettention.Proud.Marshaler.Read(__msg, out evaluate);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitLibraryEvaluateOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitLibraryEvaluateOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitLibraryEvaluateOK( remote, rmiContext , referenceIndex , evaluate );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitLibraryEvaluateOK);
+				}
+				break;
+				case Common.CG_RequestLobbyRedDotOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					LobbyRedDotData lobbyRedDotData; global::EvvaTec.Marshaler.Read(__msg, out lobbyRedDotData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestLobbyRedDotOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestLobbyRedDotOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestLobbyRedDotOK( remote, rmiContext , lobbyRedDotData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestLobbyRedDotOK);
+				}
+				break;
+				case Common.CG_RequestWeekStagePlayCountRefillByJewelOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestWeekStagePlayCountRefillByJewelOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestWeekStagePlayCountRefillByJewelOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestWeekStagePlayCountRefillByJewelOK( remote, rmiContext , ownJewel , stagePlayCountInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestWeekStagePlayCountRefillByJewelOK);
+				}
+				break;
+				case Common.CG_RequestExplorerStagePlayCountRefillByJewelOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestExplorerStagePlayCountRefillByJewelOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestExplorerStagePlayCountRefillByJewelOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestExplorerStagePlayCountRefillByJewelOK( remote, rmiContext , ownJewel , stagePlayCountInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestExplorerStagePlayCountRefillByJewelOK);
+				}
+				break;
+				case Common.CG_RequestUnityStagePlayCountRefillByJewelOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnityStagePlayCountRefillByJewelOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnityStagePlayCountRefillByJewelOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnityStagePlayCountRefillByJewelOK( remote, rmiContext , ownJewel , stagePlayCountInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnityStagePlayCountRefillByJewelOK);
+				}
+				break;
+				case Common.CG_RequestOwnSpecialStageInfosOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<StageInfo> weekStageList; global::EvvaTec.Marshaler.Read(__msg, out weekStageList);
+					System.Collections.Generic.List<StageInfo> unityStageList; global::EvvaTec.Marshaler.Read(__msg, out unityStageList);
+					System.Collections.Generic.List<ExplorerStageInfo> explorerStageList; global::EvvaTec.Marshaler.Read(__msg, out explorerStageList);
+					InfiniteTowerStageInfo InfiniteInfo; global::EvvaTec.Marshaler.Read(__msg, out InfiniteInfo);
+					InfiniteTowerStageInfo InfiniteChallengeModeInfo; global::EvvaTec.Marshaler.Read(__msg, out InfiniteChallengeModeInfo);
+					WeekStageInfo weekStageInfo; global::EvvaTec.Marshaler.Read(__msg, out weekStageInfo);
+					UnityStageInfo unityStageInfo; global::EvvaTec.Marshaler.Read(__msg, out unityStageInfo);
+					System.Collections.Generic.List<ChallengeMissionInfo> missionInfoList; global::EvvaTec.Marshaler.Read(__msg, out missionInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOwnSpecialStageInfosOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOwnSpecialStageInfosOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOwnSpecialStageInfosOK( remote, rmiContext , weekStageList , unityStageList , explorerStageList , InfiniteInfo , InfiniteChallengeModeInfo , weekStageInfo , unityStageInfo , missionInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOwnSpecialStageInfosOK);
+				}
+				break;
+				case Common.CG_RequestTutorialBattleStageCompleteOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ItemResultInfo> itemResultInfoList; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestTutorialBattleStageCompleteOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestTutorialBattleStageCompleteOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestTutorialBattleStageCompleteOK( remote, rmiContext , itemResultInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestTutorialBattleStageCompleteOK);
+				}
+				break;
+				case Common.CG_RequestUserUUIDByNicknameOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid uuid; global::Nettention.Proud.Marshaler.Read(__msg, out uuid);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUserUUIDByNicknameOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUserUUIDByNicknameOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUserUUIDByNicknameOK( remote, rmiContext , uuid );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUserUUIDByNicknameOK);
+				}
+				break;
+				case Common.CG_RequestInfiniteTowerStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					InfiniteTowerProperty prop; global::EvvaTec.Marshaler.Read(__msg, out prop);
+					short stage; global::Nettention.Proud.Marshaler.Read(__msg, out stage);
+					BattleStageLevel stageLevel; global::EvvaTec.Marshaler.Read(__msg, out stageLevel);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestInfiniteTowerStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestInfiniteTowerStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestInfiniteTowerStartOK( remote, rmiContext , prop , stage , stageLevel , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestInfiniteTowerStartOK);
+				}
+				break;
+				case Common.CG_RequestInfiniteTowerClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					InfiniteTowerStageClearInfo clearInfo; global::EvvaTec.Marshaler.Read(__msg, out clearInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestInfiniteTowerClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestInfiniteTowerClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestInfiniteTowerClearOK( remote, rmiContext , clearInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestInfiniteTowerClearOK);
+				}
+				break;
+				case Common.CG_RequestRouletteInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					RouletteInfo rouletteInfo; global::EvvaTec.Marshaler.Read(__msg, out rouletteInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRouletteInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRouletteInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRouletteInfoOK( remote, rmiContext , rouletteInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRouletteInfoOK);
+				}
+				break;
+				case Common.CG_RequestRoulettePlayOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short rouletteSeq; global::Nettention.Proud.Marshaler.Read(__msg, out rouletteSeq);
+					RouletteInfo rouletteInfo; global::EvvaTec.Marshaler.Read(__msg, out rouletteInfo);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRoulettePlayOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRoulettePlayOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRoulettePlayOK( remote, rmiContext , rouletteSeq , rouletteInfo , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRoulettePlayOK);
+				}
+				break;
+				case Common.CG_RequestCrossPromotionOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string targetPID; global::Nettention.Proud.Marshaler.Read(__msg, out targetPID);
+					string achievementCode; global::Nettention.Proud.Marshaler.Read(__msg, out achievementCode);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCrossPromotionOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCrossPromotionOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCrossPromotionOK( remote, rmiContext , targetPID , achievementCode );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCrossPromotionOK);
+				}
+				break;
+				case Common.CG_RequestOpenContentSaveOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestOpenContentSaveOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestOpenContentSaveOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestOpenContentSaveOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestOpenContentSaveOK);
+				}
+				break;
+				case Common.CG_RequestFoodEatingOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GameUnitLevelUpInfo unitLevelUpInfo; global::EvvaTec.Marshaler.Read(__msg, out unitLevelUpInfo);
+					System.Collections.Generic.List<GameItemInfo> useItemList; global::EvvaTec.Marshaler.Read(__msg, out useItemList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFoodEatingOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFoodEatingOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFoodEatingOK( remote, rmiContext , unitLevelUpInfo , useItemList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFoodEatingOK);
+				}
+				break;
+				case Common.CG_RequestAllGameTeamInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GameTeamInfoData> allGameTeamInfoList; global::EvvaTec.Marshaler.Read(__msg, out allGameTeamInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestAllGameTeamInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestAllGameTeamInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestAllGameTeamInfoOK( remote, rmiContext , allGameTeamInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestAllGameTeamInfoOK);
+				}
+				break;
+				case Common.CG_RequestPremiumServiceRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int buyID; global::Nettention.Proud.Marshaler.Read(__msg, out buyID);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPremiumServiceRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPremiumServiceRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPremiumServiceRewardOK( remote, rmiContext , buyID , ownJewel , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPremiumServiceRewardOK);
+				}
+				break;
+				case Common.CG_RequestChannelChatRoomJoinOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short channel; global::Nettention.Proud.Marshaler.Read(__msg, out channel);
+					long lastSeq; global::Nettention.Proud.Marshaler.Read(__msg, out lastSeq);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestChannelChatRoomJoinOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestChannelChatRoomJoinOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestChannelChatRoomJoinOK( remote, rmiContext , channel , lastSeq );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestChannelChatRoomJoinOK);
+				}
+				break;
+				case Common.CG_RequestChannelChatEnterOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ChannelChatInfo> chatList; global::EvvaTec.Marshaler.Read(__msg, out chatList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestChannelChatEnterOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestChannelChatEnterOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestChannelChatEnterOK( remote, rmiContext , chatList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestChannelChatEnterOK);
+				}
+				break;
+				case Common.CG_RequestChannelChatListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ChannelChatInfo> chatList; global::EvvaTec.Marshaler.Read(__msg, out chatList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestChannelChatListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestChannelChatListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestChannelChatListOK( remote, rmiContext , chatList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestChannelChatListOK);
+				}
+				break;
+				case Common.CG_RequestRestaurantInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<RestaurantInfo> restaurantInfoList; global::EvvaTec.Marshaler.Read(__msg, out restaurantInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRestaurantInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRestaurantInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRestaurantInfoOK( remote, rmiContext , restaurantInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRestaurantInfoOK);
+				}
+				break;
+				case Common.CG_RequestRestaurantMakeOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRestaurantMakeOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRestaurantMakeOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRestaurantMakeOK( remote, rmiContext , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRestaurantMakeOK);
+				}
+				break;
+				case Common.CG_RequestRestaurantRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRestaurantRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRestaurantRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRestaurantRewardOK( remote, rmiContext , itemResultInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRestaurantRewardOK);
+				}
+				break;
+				case Common.CG_RequestRestaurantImmediatelyRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ItemResultInfo itemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out itemResultInfo);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestRestaurantImmediatelyRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestRestaurantImmediatelyRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestRestaurantImmediatelyRewardOK( remote, rmiContext , itemResultInfo , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestRestaurantImmediatelyRewardOK);
+				}
+				break;
+				case Common.CG_RequestMercenarySubmitOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid MercenaryUUID; global::Nettention.Proud.Marshaler.Read(__msg, out MercenaryUUID);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMercenarySubmitOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMercenarySubmitOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMercenarySubmitOK( remote, rmiContext , MercenaryUUID , ownGold , ownFriendPoint );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMercenarySubmitOK);
+				}
+				break;
+				case Common.CG_RequestMercenaryUseOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMercenaryUseOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMercenaryUseOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMercenaryUseOK( remote, rmiContext , ownFriendPoint );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMercenaryUseOK);
+				}
+				break;
+				case Common.CG_RequestMercenaryRecommandUseOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMercenaryRecommandUseOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMercenaryRecommandUseOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMercenaryRecommandUseOK( remote, rmiContext , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMercenaryRecommandUseOK);
+				}
+				break;
+				case Common.CG_RequestMercenaryInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					MercenaryInfo info; global::EvvaTec.Marshaler.Read(__msg, out info);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMercenaryInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMercenaryInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMercenaryInfoOK( remote, rmiContext , info );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMercenaryInfoOK);
+				}
+				break;
+				case Common.CG_RequestMercenaryReleaseOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMercenaryReleaseOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMercenaryReleaseOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMercenaryReleaseOK( remote, rmiContext , ownGold , ownFriendPoint );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMercenaryReleaseOK);
+				}
+				break;
+				case Common.CG_RequestMercenaryRecommandListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<MercenaryInfo> mercenaryList; global::EvvaTec.Marshaler.Read(__msg, out mercenaryList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMercenaryRecommandListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMercenaryRecommandListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMercenaryRecommandListOK( remote, rmiContext , mercenaryList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMercenaryRecommandListOK);
+				}
+				break;
+				case Common.CG_RequestMercenaryResetUseTimeOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMercenaryResetUseTimeOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMercenaryResetUseTimeOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMercenaryResetUseTimeOK( remote, rmiContext , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMercenaryResetUseTimeOK);
+				}
+				break;
+				case Common.CG_RequestDecorationInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<DecorationInfo> decoration; global::EvvaTec.Marshaler.Read(__msg, out decoration);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestDecorationInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestDecorationInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestDecorationInfoOK( remote, rmiContext , decoration );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestDecorationInfoOK);
+				}
+				break;
+				case Common.CG_RequestMaterialCombineOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int combineItem; global::Nettention.Proud.Marshaler.Read(__msg, out combineItem);
+					int combineItem_Count; global::Nettention.Proud.Marshaler.Read(__msg, out combineItem_Count);
+					int rewardItem; global::Nettention.Proud.Marshaler.Read(__msg, out rewardItem);
+					int rewardItem_Count; global::Nettention.Proud.Marshaler.Read(__msg, out rewardItem_Count);
+					ItemType type; global::EvvaTec.Marshaler.Read(__msg, out type);
+					int ownMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ownMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMaterialCombineOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMaterialCombineOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMaterialCombineOK( remote, rmiContext , combineItem , combineItem_Count , rewardItem , rewardItem_Count , type , ownMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMaterialCombineOK);
+				}
+				break;
+				case Common.CG_RequestVisitLobbyInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					VisitLobbyInfo lobbyInfo; global::EvvaTec.Marshaler.Read(__msg, out lobbyInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestVisitLobbyInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestVisitLobbyInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestVisitLobbyInfoOK( remote, rmiContext , lobbyInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestVisitLobbyInfoOK);
+				}
+				break;
+				case Common.CG_RequestFriendListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FriendInfo> friendInfoList; global::EvvaTec.Marshaler.Read(__msg, out friendInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendListOK( remote, rmiContext , friendInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendListOK);
+				}
+				break;
+				case Common.CG_RequestFriendRecommendListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FriendInfo> requestFriendList; global::EvvaTec.Marshaler.Read(__msg, out requestFriendList);
+					System.Collections.Generic.List<FriendInfo> recommendFriendList; global::EvvaTec.Marshaler.Read(__msg, out recommendFriendList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendRecommendListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendRecommendListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendRecommendListOK( remote, rmiContext , requestFriendList , recommendFriendList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendRecommendListOK);
+				}
+				break;
+				case Common.CG_RequestFriendSearchNameOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FriendInfo> searchUserList; global::EvvaTec.Marshaler.Read(__msg, out searchUserList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendSearchNameOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendSearchNameOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendSearchNameOK( remote, rmiContext , searchUserList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendSearchNameOK);
+				}
+				break;
+				case Common.CG_RequestFriendApplyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid targetUUID; global::Nettention.Proud.Marshaler.Read(__msg, out targetUUID);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendApplyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendApplyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendApplyOK( remote, rmiContext , targetUUID );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendApplyOK);
+				}
+				break;
+				case Common.CG_RequestFriendFacebookApplyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string fenretoPID; global::Nettention.Proud.Marshaler.Read(__msg, out fenretoPID);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendFacebookApplyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendFacebookApplyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendFacebookApplyOK( remote, rmiContext , fenretoPID );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendFacebookApplyOK);
+				}
+				break;
+				case Common.CG_RequestFriendApproveOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid targetUUID; global::Nettention.Proud.Marshaler.Read(__msg, out targetUUID);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendApproveOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendApproveOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendApproveOK( remote, rmiContext , targetUUID );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendApproveOK);
+				}
+				break;
+				case Common.CG_RequestFriendRefuseOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid targetUUID; global::Nettention.Proud.Marshaler.Read(__msg, out targetUUID);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendRefuseOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendRefuseOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendRefuseOK( remote, rmiContext , targetUUID );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendRefuseOK);
+				}
+				break;
+				case Common.CG_RequestFriendRemoveOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid targetUUID; global::Nettention.Proud.Marshaler.Read(__msg, out targetUUID);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendRemoveOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendRemoveOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendRemoveOK( remote, rmiContext , targetUUID );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendRemoveOK);
+				}
+				break;
+				case Common.CG_RequestFriendPointSendOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid targetUUID; global::Nettention.Proud.Marshaler.Read(__msg, out targetUUID);
+					int getPoint; global::Nettention.Proud.Marshaler.Read(__msg, out getPoint);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendPointSendOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendPointSendOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendPointSendOK( remote, rmiContext , targetUUID , getPoint , ownFriendPoint );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendPointSendOK);
+				}
+				break;
+				case Common.CG_RequestFriendPointRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid targetUUID; global::Nettention.Proud.Marshaler.Read(__msg, out targetUUID);
+					int getPoint; global::Nettention.Proud.Marshaler.Read(__msg, out getPoint);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendPointRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendPointRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendPointRewardOK( remote, rmiContext , targetUUID , getPoint , ownFriendPoint );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendPointRewardOK);
+				}
+				break;
+				case Common.CG_RequestFriendPointSendAllOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FriendInfo> requestFriendList; global::EvvaTec.Marshaler.Read(__msg, out requestFriendList);
+					int getPoint; global::Nettention.Proud.Marshaler.Read(__msg, out getPoint);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendPointSendAllOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendPointSendAllOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendPointSendAllOK( remote, rmiContext , requestFriendList , getPoint , ownFriendPoint );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendPointSendAllOK);
+				}
+				break;
+				case Common.CG_RequestFriendPointRewardAllOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FriendInfo> requestFriendList; global::EvvaTec.Marshaler.Read(__msg, out requestFriendList);
+					int getPoint; global::Nettention.Proud.Marshaler.Read(__msg, out getPoint);
+					int ownFriendPoint; global::Nettention.Proud.Marshaler.Read(__msg, out ownFriendPoint);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendPointRewardAllOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendPointRewardAllOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendPointRewardAllOK( remote, rmiContext , requestFriendList , getPoint , ownFriendPoint );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendPointRewardAllOK);
+				}
+				break;
+				case Common.CG_RequestFriendChatEnterOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FriendChatInfo> chatList; global::EvvaTec.Marshaler.Read(__msg, out chatList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendChatEnterOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendChatEnterOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendChatEnterOK( remote, rmiContext , chatList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendChatEnterOK);
+				}
+				break;
+				case Common.CG_RequestFriendChatListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FriendChatInfo> chatList; global::EvvaTec.Marshaler.Read(__msg, out chatList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendChatListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendChatListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendChatListOK( remote, rmiContext , chatList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendChatListOK);
+				}
+				break;
+				case Common.CG_RequestPerfectClearInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<PerfectClearInfo> perfectClearInfoList; global::EvvaTec.Marshaler.Read(__msg, out perfectClearInfoList);
+					LobbyRedDot_EquipmentMissionInfo equipmentMissionInfo; global::EvvaTec.Marshaler.Read(__msg, out equipmentMissionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPerfectClearInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPerfectClearInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPerfectClearInfoOK( remote, rmiContext , perfectClearInfoList , equipmentMissionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPerfectClearInfoOK);
+				}
+				break;
+				case Common.CG_RequestP2PGroupCreateOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					HostID id; global::Nettention.Proud.Marshaler.Read(__msg, out id);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestP2PGroupCreateOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestP2PGroupCreateOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestP2PGroupCreateOK( remote, rmiContext , id );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestP2PGroupCreateOK);
+				}
+				break;
+				case Common.CG_RequestP2PGroupDestoryOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestP2PGroupDestoryOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestP2PGroupDestoryOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestP2PGroupDestoryOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestP2PGroupDestoryOK);
+				}
+				break;
+				case Common.CG_RequestP2PGroupJoinOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestP2PGroupJoinOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestP2PGroupJoinOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestP2PGroupJoinOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestP2PGroupJoinOK);
+				}
+				break;
+				case Common.CG_RequestFenretoAchievementCompleteOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string achievementCode; global::Nettention.Proud.Marshaler.Read(__msg, out achievementCode);
+					int resultCode; global::Nettention.Proud.Marshaler.Read(__msg, out resultCode);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFenretoAchievementCompleteOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFenretoAchievementCompleteOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFenretoAchievementCompleteOK( remote, rmiContext , achievementCode , resultCode );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFenretoAchievementCompleteOK);
+				}
+				break;
+				case Common.CG_RequestBuyShopLimitItemOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int buyID; global::Nettention.Proud.Marshaler.Read(__msg, out buyID);
+					short buyCount; global::Nettention.Proud.Marshaler.Read(__msg, out buyCount);
+					short staminaLimit; global::Nettention.Proud.Marshaler.Read(__msg, out staminaLimit);
+					short staminaLimitBuyCount; global::Nettention.Proud.Marshaler.Read(__msg, out staminaLimitBuyCount);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestBuyShopLimitItemOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestBuyShopLimitItemOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestBuyShopLimitItemOK( remote, rmiContext , buyID , buyCount , staminaLimit , staminaLimitBuyCount , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestBuyShopLimitItemOK);
+				}
+				break;
+				case Common.CG_RequestSecurityTokenOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string securityToken; global::Nettention.Proud.Marshaler.Read(__msg, out securityToken);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestSecurityTokenOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestSecurityTokenOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestSecurityTokenOK( remote, rmiContext , securityToken );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestSecurityTokenOK);
+				}
+				break;
+				case Common.CG_RequestWeekStageOpenInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short openAreaIndex; global::Nettention.Proud.Marshaler.Read(__msg, out openAreaIndex);
+					int remainSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainSec);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestWeekStageOpenInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestWeekStageOpenInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestWeekStageOpenInfoOK( remote, rmiContext , openAreaIndex , remainSec );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestWeekStageOpenInfoOK);
+				}
+				break;
+				case Common.CG_RequestWeekStageOpenByJewelOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short openAreaIndex; global::Nettention.Proud.Marshaler.Read(__msg, out openAreaIndex);
+					int remainSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainSec);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestWeekStageOpenByJewelOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestWeekStageOpenByJewelOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestWeekStageOpenByJewelOK( remote, rmiContext , openAreaIndex , remainSec , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestWeekStageOpenByJewelOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaCampInfoData arenaCampInfoData; global::EvvaTec.Marshaler.Read(__msg, out arenaCampInfoData);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int rewardSoulStone; global::Nettention.Proud.Marshaler.Read(__msg, out rewardSoulStone);
+					int ownSoulStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownSoulStone);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampInfoOK( remote, rmiContext , arenaCampInfoData , staminaInfo , rewardSoulStone , ownSoulStone );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampInfoOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampOpponentSearchOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaCampOpponentInfo opponentInfo; global::EvvaTec.Marshaler.Read(__msg, out opponentInfo);
+					int ownGold; global::Nettention.Proud.Marshaler.Read(__msg, out ownGold);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampOpponentSearchOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampOpponentSearchOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampOpponentSearchOK( remote, rmiContext , opponentInfo , ownGold );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampOpponentSearchOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampMatchStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ingameGold; global::Nettention.Proud.Marshaler.Read(__msg, out ingameGold);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampMatchStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampMatchStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampMatchStartOK( remote, rmiContext , ingameGold , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampMatchStartOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampMatchClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					bool youWin; global::Nettention.Proud.Marshaler.Read(__msg, out youWin);
+					ArenaCampResultData arenaCampResult; global::EvvaTec.Marshaler.Read(__msg, out arenaCampResult);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int ownSoulStone; global::Nettention.Proud.Marshaler.Read(__msg, out ownSoulStone);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampMatchClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampMatchClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampMatchClearOK( remote, rmiContext , youWin , arenaCampResult , staminaInfo , ownSoulStone );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampMatchClearOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampMatchRecordListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaCampRecordData> recordList; global::EvvaTec.Marshaler.Read(__msg, out recordList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampMatchRecordListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampMatchRecordListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampMatchRecordListOK( remote, rmiContext , recordList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampMatchRecordListOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampTopRankerListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaCampTopRankData> rankList; global::EvvaTec.Marshaler.Read(__msg, out rankList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampTopRankerListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampTopRankerListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampTopRankerListOK( remote, rmiContext , rankList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampTopRankerListOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampRevengeMatchPrepareOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaCampOpponentInfo opponentInfo; global::EvvaTec.Marshaler.Read(__msg, out opponentInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampRevengeMatchPrepareOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampRevengeMatchPrepareOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampRevengeMatchPrepareOK( remote, rmiContext , opponentInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampRevengeMatchPrepareOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampRevengeMatchStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ingameGold; global::Nettention.Proud.Marshaler.Read(__msg, out ingameGold);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampRevengeMatchStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampRevengeMatchStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampRevengeMatchStartOK( remote, rmiContext , ingameGold , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampRevengeMatchStartOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampRevengeMatchClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					bool youWin; global::Nettention.Proud.Marshaler.Read(__msg, out youWin);
+					ArenaCampResultData arenaCampResult; global::EvvaTec.Marshaler.Read(__msg, out arenaCampResult);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int ownSoulstone; global::Nettention.Proud.Marshaler.Read(__msg, out ownSoulstone);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampRevengeMatchClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampRevengeMatchClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampRevengeMatchClearOK( remote, rmiContext , youWin , arenaCampResult , staminaInfo , ownSoulstone );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampRevengeMatchClearOK);
+				}
+				break;
+				case Common.CG_RequestArenaCampBackgroundSettingOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int backgrounIndex; global::Nettention.Proud.Marshaler.Read(__msg, out backgrounIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaCampBackgroundSettingOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaCampBackgroundSettingOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaCampBackgroundSettingOK( remote, rmiContext , backgrounIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaCampBackgroundSettingOK);
+				}
+				break;
+				case Common.CG_ReuqestGuideMissionActionOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuideMissionData guideMissionData; global::EvvaTec.Marshaler.Read(__msg, out guideMissionData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_ReuqestGuideMissionActionOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_ReuqestGuideMissionActionOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_ReuqestGuideMissionActionOK( remote, rmiContext , guideMissionData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_ReuqestGuideMissionActionOK);
+				}
+				break;
+				case Common.CG_RequestGuideMissionRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuideMissionData guideMissionData; global::EvvaTec.Marshaler.Read(__msg, out guideMissionData);
+					System.Collections.Generic.List<ItemResultInfo> rewardList; global::EvvaTec.Marshaler.Read(__msg, out rewardList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuideMissionRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuideMissionRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuideMissionRewardOK( remote, rmiContext , guideMissionData , rewardList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuideMissionRewardOK);
+				}
+				break;
+				case Common.CG_RequestGuildBossInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildInfo guildInfo; global::EvvaTec.Marshaler.Read(__msg, out guildInfo);
+					System.Collections.Generic.List<GuildMemberInfo> guildMemberList; global::EvvaTec.Marshaler.Read(__msg, out guildMemberList);
+					short curBossSeq; global::Nettention.Proud.Marshaler.Read(__msg, out curBossSeq);
+					short curBossId; global::Nettention.Proud.Marshaler.Read(__msg, out curBossId);
+					short nextBossId; global::Nettention.Proud.Marshaler.Read(__msg, out nextBossId);
+					int remainSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainSec);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildBossInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildBossInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildBossInfoOK( remote, rmiContext , guildInfo , guildMemberList , curBossSeq , curBossId , nextBossId , remainSec );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildBossInfoOK);
+				}
+				break;
+				case Common.CG_RequestGuildBossRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short rewardBoxId; global::Nettention.Proud.Marshaler.Read(__msg, out rewardBoxId);
+					int itemId; global::Nettention.Proud.Marshaler.Read(__msg, out itemId);
+					int itemCount; global::Nettention.Proud.Marshaler.Read(__msg, out itemCount);
+					int guildCoinCount; global::Nettention.Proud.Marshaler.Read(__msg, out guildCoinCount);
+					GuildMemberInfo ownGuildMember; global::EvvaTec.Marshaler.Read(__msg, out ownGuildMember);
+					int ownGuildMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ownGuildMoney);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildBossRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildBossRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildBossRewardOK( remote, rmiContext , rewardBoxId , itemId , itemCount , guildCoinCount , ownGuildMember , ownGuildMoney );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildBossRewardOK);
+				}
+				break;
+				case Common.CG_RequestGuildBossStageStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short bossId; global::Nettention.Proud.Marshaler.Read(__msg, out bossId);
+					short bossSeq; global::Nettention.Proud.Marshaler.Read(__msg, out bossSeq);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildBossStageStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildBossStageStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildBossStageStartOK( remote, rmiContext , bossId , bossSeq , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildBossStageStartOK);
+				}
+				break;
+				case Common.CG_RequestGuildBossStageScoreUpdateOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int score; global::Nettention.Proud.Marshaler.Read(__msg, out score);
+					short lastBossLevel; global::Nettention.Proud.Marshaler.Read(__msg, out lastBossLevel);
+					short bossTempWave; global::Nettention.Proud.Marshaler.Read(__msg, out bossTempWave);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildBossStageScoreUpdateOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildBossStageScoreUpdateOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildBossStageScoreUpdateOK( remote, rmiContext , score , lastBossLevel , bossTempWave );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildBossStageScoreUpdateOK);
+				}
+				break;
+				case Common.CG_RequestGuildBossStageClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int score; global::Nettention.Proud.Marshaler.Read(__msg, out score);
+					int getGuildCoin; global::Nettention.Proud.Marshaler.Read(__msg, out getGuildCoin);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildBossStageClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildBossStageClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildBossStageClearOK( remote, rmiContext , score , getGuildCoin );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildBossStageClearOK);
+				}
+				break;
+				case Common.CG_RequestMainQuestInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					MainQuestInfo mainQuestInfo; global::EvvaTec.Marshaler.Read(__msg, out mainQuestInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMainQuestInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMainQuestInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMainQuestInfoOK( remote, rmiContext , mainQuestInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMainQuestInfoOK);
+				}
+				break;
+				case Common.CG_RequestMainQuestStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int mainQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out mainQuestIndex);
+					bool isAccept; global::Nettention.Proud.Marshaler.Read(__msg, out isAccept);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMainQuestStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMainQuestStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMainQuestStartOK( remote, rmiContext , mainQuestIndex , isAccept );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMainQuestStartOK);
+				}
+				break;
+				case Common.CG_RequestMainQuestClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int mainQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out mainQuestIndex);
+					MainQuestClearStatus mainQuestStatus; global::EvvaTec.Marshaler.Read(__msg, out mainQuestStatus);
+					bool isClear; global::Nettention.Proud.Marshaler.Read(__msg, out isClear);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMainQuestClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMainQuestClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMainQuestClearOK( remote, rmiContext , mainQuestIndex , mainQuestStatus , isClear );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMainQuestClearOK);
+				}
+				break;
+				case Common.CG_RequestMainQuestRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int nextQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out nextQuestIndex);
+					System.Collections.Generic.List<ItemResultInfo> resultInfoList; global::EvvaTec.Marshaler.Read(__msg, out resultInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMainQuestRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMainQuestRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMainQuestRewardOK( remote, rmiContext , nextQuestIndex , resultInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMainQuestRewardOK);
+				}
+				break;
+				case Common.CG_RequestMainQuestReplayOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int lastCompleteQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out lastCompleteQuestIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMainQuestReplayOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMainQuestReplayOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMainQuestReplayOK( remote, rmiContext , lastCompleteQuestIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMainQuestReplayOK);
+				}
+				break;
+				case Common.CG_RequestHeroQuestInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<HeroQuestInfo> heorQuestInfoList; global::EvvaTec.Marshaler.Read(__msg, out heorQuestInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHeroQuestInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHeroQuestInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHeroQuestInfoOK( remote, rmiContext , heorQuestInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHeroQuestInfoOK);
+				}
+				break;
+				case Common.CG_RequestHeroQuestStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int questIndex; global::Nettention.Proud.Marshaler.Read(__msg, out questIndex);
+					int heroRefIndex; global::Nettention.Proud.Marshaler.Read(__msg, out heroRefIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHeroQuestStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHeroQuestStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHeroQuestStartOK( remote, rmiContext , questIndex , heroRefIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHeroQuestStartOK);
+				}
+				break;
+				case Common.CG_RequestHeroQuestClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int heroQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out heroQuestIndex);
+					int heroRefIndex; global::Nettention.Proud.Marshaler.Read(__msg, out heroRefIndex);
+					HeroQuestClearStatus heroQuestStatus; global::EvvaTec.Marshaler.Read(__msg, out heroQuestStatus);
+					bool isClear; global::Nettention.Proud.Marshaler.Read(__msg, out isClear);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHeroQuestClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHeroQuestClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHeroQuestClearOK( remote, rmiContext , heroQuestIndex , heroRefIndex , heroQuestStatus , isClear );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHeroQuestClearOK);
+				}
+				break;
+				case Common.CG_RequestHeroQuestRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					bool isRewarded; global::Nettention.Proud.Marshaler.Read(__msg, out isRewarded);
+					bool isAwaken; global::Nettention.Proud.Marshaler.Read(__msg, out isAwaken);
+					System.Collections.Generic.List<int> awakenSlotList; global::EvvaTec.Marshaler.Read(__msg, out awakenSlotList);
+					System.Collections.Generic.List<ItemResultInfo> itemInfoList; global::EvvaTec.Marshaler.Read(__msg, out itemInfoList);
+					int rewardQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out rewardQuestIndex);
+					int sendNextQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out sendNextQuestIndex);
+					int heroRefIndex; global::Nettention.Proud.Marshaler.Read(__msg, out heroRefIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHeroQuestRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHeroQuestRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHeroQuestRewardOK( remote, rmiContext , isRewarded , isAwaken , awakenSlotList , itemInfoList , rewardQuestIndex , sendNextQuestIndex , heroRefIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHeroQuestRewardOK);
+				}
+				break;
+				case Common.CG_RequestHeroQuestReplayOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int heroRepIndex; global::Nettention.Proud.Marshaler.Read(__msg, out heroRepIndex);
+					int lastCompleteQuestIndex; global::Nettention.Proud.Marshaler.Read(__msg, out lastCompleteQuestIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHeroQuestReplayOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHeroQuestReplayOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHeroQuestReplayOK( remote, rmiContext , heroRepIndex , lastCompleteQuestIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHeroQuestReplayOK);
+				}
+				break;
+				case Common.CG_RequestFestivalOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<FestivalServerInfo> festivalArray; global::EvvaTec.Marshaler.Read(__msg, out festivalArray);
+					System.Collections.Generic.List<FestivalResult> userFestivalResult; global::EvvaTec.Marshaler.Read(__msg, out userFestivalResult);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFestivalOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFestivalOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFestivalOK( remote, rmiContext , festivalArray , userFestivalResult );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFestivalOK);
+				}
+				break;
+				case Common.CG_RequestFestivalRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short eventID; global::Nettention.Proud.Marshaler.Read(__msg, out eventID);
+					short rewardLevel; global::Nettention.Proud.Marshaler.Read(__msg, out rewardLevel);
+					CompleteStatus completestatus; global::EvvaTec.Marshaler.Read(__msg, out completestatus);
+					int rewardTableIndex; global::Nettention.Proud.Marshaler.Read(__msg, out rewardTableIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFestivalRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFestivalRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFestivalRewardOK( remote, rmiContext , eventID , rewardLevel , completestatus , rewardTableIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFestivalRewardOK);
+				}
+				break;
+				case Common.CG_RequestChallengeMissionInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ChallengeMissionStage stageType; global::EvvaTec.Marshaler.Read(__msg, out stageType);
+					ChallengeMissionInfo missionInfo; global::EvvaTec.Marshaler.Read(__msg, out missionInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestChallengeMissionInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestChallengeMissionInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestChallengeMissionInfoOK( remote, rmiContext , stageType , missionInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestChallengeMissionInfoOK);
+				}
+				break;
+				case Common.CG_RequestChallengeMissionRewardOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ChallengeMissionStage stageType; global::EvvaTec.Marshaler.Read(__msg, out stageType);
+					int challengeID; global::Nettention.Proud.Marshaler.Read(__msg, out challengeID);
+					int resultID; global::Nettention.Proud.Marshaler.Read(__msg, out resultID);
+					int resultCount; global::Nettention.Proud.Marshaler.Read(__msg, out resultCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestChallengeMissionRewardOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestChallengeMissionRewardOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestChallengeMissionRewardOK( remote, rmiContext , stageType , challengeID , resultID , resultCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestChallengeMissionRewardOK);
+				}
+				break;
+				case Common.CG_RequestHeroAwakenSlotBuyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int heroRefIndex; global::Nettention.Proud.Marshaler.Read(__msg, out heroRefIndex);
+					int awakenIndex; global::Nettention.Proud.Marshaler.Read(__msg, out awakenIndex);
+					bool isFree; global::Nettention.Proud.Marshaler.Read(__msg, out isFree);
+					int useJewel; global::Nettention.Proud.Marshaler.Read(__msg, out useJewel);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestHeroAwakenSlotBuyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestHeroAwakenSlotBuyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestHeroAwakenSlotBuyOK( remote, rmiContext , heroRefIndex , awakenIndex , isFree , useJewel , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestHeroAwakenSlotBuyOK);
+				}
+				break;
+				case Common.CG_RequestChangeNicknameOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					string nickName; global::Nettention.Proud.Marshaler.Read(__msg, out nickName);
+					int useJewel; global::Nettention.Proud.Marshaler.Read(__msg, out useJewel);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestChangeNicknameOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestChangeNicknameOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestChangeNicknameOK( remote, rmiContext , nickName , useJewel , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestChangeNicknameOK);
+				}
+				break;
+				case Common.CG_RequestUnitInventoryListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GameUnitInfo> unitList; global::EvvaTec.Marshaler.Read(__msg, out unitList);
+					short inventoryLimitCount; global::Nettention.Proud.Marshaler.Read(__msg, out inventoryLimitCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitInventoryListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitInventoryListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitInventoryListOK( remote, rmiContext , unitList , inventoryLimitCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitInventoryListOK);
+				}
+				break;
+				case Common.CG_RequestUnitInventoryPutUnitOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid unitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out unitUUID);
+					GameUnitInfo inventoryUnit; global::EvvaTec.Marshaler.Read(__msg, out inventoryUnit);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitInventoryPutUnitOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitInventoryPutUnitOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitInventoryPutUnitOK( remote, rmiContext , unitUUID , inventoryUnit );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitInventoryPutUnitOK);
+				}
+				break;
+				case Common.CG_RequestUnitInventoryGetUnitOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid unitUUID; global::Nettention.Proud.Marshaler.Read(__msg, out unitUUID);
+					GameUnitInfo gameUnit; global::EvvaTec.Marshaler.Read(__msg, out gameUnit);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitInventoryGetUnitOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitInventoryGetUnitOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitInventoryGetUnitOK( remote, rmiContext , unitUUID , gameUnit );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitInventoryGetUnitOK);
+				}
+				break;
+				case Common.CG_RequestUnitInventoryBuySlotOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					short inventoryLimitCount; global::Nettention.Proud.Marshaler.Read(__msg, out inventoryLimitCount);
+					int useJewel; global::Nettention.Proud.Marshaler.Read(__msg, out useJewel);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestUnitInventoryBuySlotOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestUnitInventoryBuySlotOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestUnitInventoryBuySlotOK( remote, rmiContext , inventoryLimitCount , useJewel , ownJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestUnitInventoryBuySlotOK);
+				}
+				break;
+				case Common.CG_RequestPeriodShopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int remainTimeSec; global::Nettention.Proud.Marshaler.Read(__msg, out remainTimeSec);
+					System.Collections.Generic.List<PeriodShopProduct> periodShopProduct; global::EvvaTec.Marshaler.Read(__msg, out periodShopProduct);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPeriodShopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPeriodShopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPeriodShopListOK( remote, rmiContext , remainTimeSec , periodShopProduct );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPeriodShopListOK);
+				}
+				break;
+				case Common.CG_RequestPeriodShopBuyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int productId; global::Nettention.Proud.Marshaler.Read(__msg, out productId);
+					int useItemID; global::Nettention.Proud.Marshaler.Read(__msg, out useItemID);
+					int useItemCount; global::Nettention.Proud.Marshaler.Read(__msg, out useItemCount);
+					int ownItemCount; global::Nettention.Proud.Marshaler.Read(__msg, out ownItemCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPeriodShopBuyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPeriodShopBuyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPeriodShopBuyOK( remote, rmiContext , productId , useItemID , useItemCount , ownItemCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPeriodShopBuyOK);
+				}
+				break;
+				case Common.CG_RequestPvpInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaPVPSimpleInfo pvpSimpleinfo; global::EvvaTec.Marshaler.Read(__msg, out pvpSimpleinfo);
+					int startRemainTime; global::Nettention.Proud.Marshaler.Read(__msg, out startRemainTime);
+					int endRemainTime; global::Nettention.Proud.Marshaler.Read(__msg, out endRemainTime);
+					int arenaPvpCount; global::Nettention.Proud.Marshaler.Read(__msg, out arenaPvpCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPvpInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPvpInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPvpInfoOK( remote, rmiContext , pvpSimpleinfo , startRemainTime , endRemainTime , arenaPvpCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPvpInfoOK);
+				}
+				break;
+				case Common.CG_RequestPvpMatchingStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPvpMatchingStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPvpMatchingStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPvpMatchingStartOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPvpMatchingStartOK);
+				}
+				break;
+				case Common.CG_RequestPvpMatchingStopOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPvpMatchingStopOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPvpMatchingStopOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPvpMatchingStopOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPvpMatchingStopOK);
+				}
+				break;
+				case Common.CG_RequestPvpMatchingResultOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Guid roomUUID; global::Nettention.Proud.Marshaler.Read(__msg, out roomUUID);
+					RelayServerInfo relayServerInfo; global::EvvaTec.Marshaler.Read(__msg, out relayServerInfo);
+					int recordSEQ; global::Nettention.Proud.Marshaler.Read(__msg, out recordSEQ);
+					bool bTurboSpeed; global::Nettention.Proud.Marshaler.Read(__msg, out bTurboSpeed);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestPvpMatchingResultOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestPvpMatchingResultOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestPvpMatchingResultOK( remote, rmiContext , roomUUID , relayServerInfo , recordSEQ , bTurboSpeed );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestPvpMatchingResultOK);
+				}
+				break;
+				case Common.CG_RequestArenaPvpClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaPvpResultInfo arenaPvpResultInfo; global::EvvaTec.Marshaler.Read(__msg, out arenaPvpResultInfo);
+					int arenaPvpCount; global::Nettention.Proud.Marshaler.Read(__msg, out arenaPvpCount);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaPvpClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaPvpClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaPvpClearOK( remote, rmiContext , arenaPvpResultInfo , arenaPvpCount );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaPvpClearOK);
+				}
+				break;
+				case Common.CG_RequestArenaPvpTopListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaPVPSimpleInfo> rankerList; global::EvvaTec.Marshaler.Read(__msg, out rankerList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaPvpTopListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaPvpTopListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaPvpTopListOK( remote, rmiContext , rankerList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaPvpTopListOK);
+				}
+				break;
+				case Common.CG_RequestArenaPvpHistoryOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaPVPHistoryInfo> battleHistoryList; global::EvvaTec.Marshaler.Read(__msg, out battleHistoryList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaPvpHistoryOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaPvpHistoryOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaPvpHistoryOK( remote, rmiContext , battleHistoryList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaPvpHistoryOK);
+				}
+				break;
+				case Common.CG_RequestCubeInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					CubeInfo cubeInfo; global::EvvaTec.Marshaler.Read(__msg, out cubeInfo);
+					int ownLuckyPowder; global::Nettention.Proud.Marshaler.Read(__msg, out ownLuckyPowder);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCubeInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCubeInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCubeInfoOK( remote, rmiContext , cubeInfo , ownLuckyPowder );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCubeInfoOK);
+				}
+				break;
+				case Common.CG_RequestCubeInstallOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					CubeInfo cubeInfo; global::EvvaTec.Marshaler.Read(__msg, out cubeInfo);
+					int ownLuckyPowder; global::Nettention.Proud.Marshaler.Read(__msg, out ownLuckyPowder);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCubeInstallOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCubeInstallOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCubeInstallOK( remote, rmiContext , cubeInfo , ownLuckyPowder , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCubeInstallOK);
+				}
+				break;
+				case Common.CG_RequestCubeOpenOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					CubeInfo cubeInfo; global::EvvaTec.Marshaler.Read(__msg, out cubeInfo);
+					bool useJewel; global::Nettention.Proud.Marshaler.Read(__msg, out useJewel);
+					int ownJewel; global::Nettention.Proud.Marshaler.Read(__msg, out ownJewel);
+					int rewardMailLuckyPowderCount; global::Nettention.Proud.Marshaler.Read(__msg, out rewardMailLuckyPowderCount);
+					int owndLuckyPowder; global::Nettention.Proud.Marshaler.Read(__msg, out owndLuckyPowder);
+					int rewardItemID1; global::Nettention.Proud.Marshaler.Read(__msg, out rewardItemID1);
+					int rewardItemCount1; global::Nettention.Proud.Marshaler.Read(__msg, out rewardItemCount1);
+					int rewardItemID2; global::Nettention.Proud.Marshaler.Read(__msg, out rewardItemID2);
+					int rewardItemCount2; global::Nettention.Proud.Marshaler.Read(__msg, out rewardItemCount2);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestCubeOpenOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestCubeOpenOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestCubeOpenOK( remote, rmiContext , cubeInfo , useJewel , ownJewel , rewardMailLuckyPowderCount , owndLuckyPowder , rewardItemID1 , rewardItemCount1 , rewardItemID2 , rewardItemCount2 );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestCubeOpenOK);
+				}
+				break;
+				case Common.CG_RequestArenaPvpLogOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int sendCNT; global::Nettention.Proud.Marshaler.Read(__msg, out sendCNT);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaPvpLogOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaPvpLogOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaPvpLogOK( remote, rmiContext , sendCNT );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaPvpLogOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarLobbyInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildWarLobbyInfo lobbyInfo; global::EvvaTec.Marshaler.Read(__msg, out lobbyInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarLobbyInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarLobbyInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarLobbyInfoOK( remote, rmiContext , lobbyInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarLobbyInfoOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarTopRankerListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildWarRankData> rankerList; global::EvvaTec.Marshaler.Read(__msg, out rankerList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarTopRankerListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarTopRankerListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarTopRankerListOK( remote, rmiContext , rankerList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarTopRankerListOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarHistoryOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildWarHistoryData> historyList; global::EvvaTec.Marshaler.Read(__msg, out historyList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarHistoryOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarHistoryOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarHistoryOK( remote, rmiContext , historyList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarHistoryOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarMemberListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildWarMemberData> guildWarMemberList; global::EvvaTec.Marshaler.Read(__msg, out guildWarMemberList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarMemberListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarMemberListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarMemberListOK( remote, rmiContext , guildWarMemberList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarMemberListOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarDefenceSettingOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarDefenceSettingOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarDefenceSettingOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarDefenceSettingOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarDefenceSettingOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarContributeOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildWarContributeData> guildWarContributeList; global::EvvaTec.Marshaler.Read(__msg, out guildWarContributeList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarContributeOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarContributeOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarContributeOK( remote, rmiContext , guildWarContributeList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarContributeOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarDefenceDetailInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					GuildWarDefenceDetailData detailData; global::EvvaTec.Marshaler.Read(__msg, out detailData);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarDefenceDetailInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarDefenceDetailInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarDefenceDetailInfoOK( remote, rmiContext , detailData );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarDefenceDetailInfoOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarMatchingApplyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarMatchingApplyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarMatchingApplyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarMatchingApplyOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarMatchingApplyOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarAttackReadyOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildWarOpponentData> guildWarOpponentList; global::EvvaTec.Marshaler.Read(__msg, out guildWarOpponentList);
+					System.Collections.Generic.List<System.Guid> dieUnitList; global::EvvaTec.Marshaler.Read(__msg, out dieUnitList);
+					short startStageIndex; global::Nettention.Proud.Marshaler.Read(__msg, out startStageIndex);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarAttackReadyOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarAttackReadyOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarAttackReadyOK( remote, rmiContext , guildWarOpponentList , dieUnitList , startStageIndex );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarAttackReadyOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarAttackStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarAttackStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarAttackStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarAttackStartOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarAttackStartOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarAttackClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					bool youWin; global::Nettention.Proud.Marshaler.Read(__msg, out youWin);
+					int getConquestPoint; global::Nettention.Proud.Marshaler.Read(__msg, out getConquestPoint);
+					int getHeroCoin; global::Nettention.Proud.Marshaler.Read(__msg, out getHeroCoin);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarAttackClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarAttackClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarAttackClearOK( remote, rmiContext , youWin , getConquestPoint , getHeroCoin );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarAttackClearOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarDestoryResetOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarDestoryResetOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarDestoryResetOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarDestoryResetOK( remote, rmiContext );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarDestoryResetOK);
+				}
+				break;
+				case Common.CG_RequestGuildWarStageRoughOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<GuildWarStageRoughData> myGuildStageRoughList; global::EvvaTec.Marshaler.Read(__msg, out myGuildStageRoughList);
+					System.Collections.Generic.List<GuildWarStageRoughData> targetGuildStageRoughList; global::EvvaTec.Marshaler.Read(__msg, out targetGuildStageRoughList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestGuildWarStageRoughOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestGuildWarStageRoughOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestGuildWarStageRoughOK( remote, rmiContext , myGuildStageRoughList , targetGuildStageRoughList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestGuildWarStageRoughOK);
+				}
+				break;
+				case Common.CG_RequestFriendlyMatchOpponentInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					OpponentInfo oppInfo; global::EvvaTec.Marshaler.Read(__msg, out oppInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestFriendlyMatchOpponentInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestFriendlyMatchOpponentInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestFriendlyMatchOpponentInfoOK( remote, rmiContext , oppInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestFriendlyMatchOpponentInfoOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					ArenaTagUserSimpleInfo arenaTagSimpleInfo; global::EvvaTec.Marshaler.Read(__msg, out arenaTagSimpleInfo);
+					int lastSeasonRank; global::Nettention.Proud.Marshaler.Read(__msg, out lastSeasonRank);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int remainSecToLeague; global::Nettention.Proud.Marshaler.Read(__msg, out remainSecToLeague);
+					int remainSecToNextPlay; global::Nettention.Proud.Marshaler.Read(__msg, out remainSecToNextPlay);
+					ArenaTagRewardInfo rewardInfo; global::EvvaTec.Marshaler.Read(__msg, out rewardInfo);
+					bool newUser; global::Nettention.Proud.Marshaler.Read(__msg, out newUser);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagInfoOK( remote, rmiContext , stagePlayCountInfo , arenaTagSimpleInfo , lastSeasonRank , staminaInfo , remainSecToLeague , remainSecToNextPlay , rewardInfo , newUser );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagInfoOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagOpponentSearchOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaTagUserSimpleInfo arenaTagSimpleInfo; global::EvvaTec.Marshaler.Read(__msg, out arenaTagSimpleInfo);
+					System.Collections.Generic.List<ArenaTagUserSimpleInfo> oppUserList; global::EvvaTec.Marshaler.Read(__msg, out oppUserList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagOpponentSearchOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagOpponentSearchOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagOpponentSearchOK( remote, rmiContext , arenaTagSimpleInfo , oppUserList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagOpponentSearchOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagOpponentInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaTagOpponentInfo oppInfo; global::EvvaTec.Marshaler.Read(__msg, out oppInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagOpponentInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagOpponentInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagOpponentInfoOK( remote, rmiContext , oppInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagOpponentInfoOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagMatchStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ingameMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ingameMoney);
+					StagePlayCountInfo stagePlayCountInfo; global::EvvaTec.Marshaler.Read(__msg, out stagePlayCountInfo);
+					int useJewel; global::Nettention.Proud.Marshaler.Read(__msg, out useJewel);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagMatchStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagMatchStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagMatchStartOK( remote, rmiContext , ingameMoney , stagePlayCountInfo , useJewel );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagMatchStartOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagMatchClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					int ownRank; global::Nettention.Proud.Marshaler.Read(__msg, out ownRank);
+					bool isWin; global::Nettention.Proud.Marshaler.Read(__msg, out isWin);
+					int getTopaz; global::Nettention.Proud.Marshaler.Read(__msg, out getTopaz);
+					int ownTopaz; global::Nettention.Proud.Marshaler.Read(__msg, out ownTopaz);
+					int getArenaExp; global::Nettention.Proud.Marshaler.Read(__msg, out getArenaExp);
+					int ownArenaExp; global::Nettention.Proud.Marshaler.Read(__msg, out ownArenaExp);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagMatchClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagMatchClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagMatchClearOK( remote, rmiContext , ownRank , isWin , getTopaz , ownTopaz , getArenaExp , ownArenaExp );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagMatchClearOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagMatchRecordListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaTagMatchRecord> matchRecordList; global::EvvaTec.Marshaler.Read(__msg, out matchRecordList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagMatchRecordListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagMatchRecordListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagMatchRecordListOK( remote, rmiContext , matchRecordList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagMatchRecordListOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagTopRankerListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaTagUserSimpleInfo> rankList; global::EvvaTec.Marshaler.Read(__msg, out rankList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagTopRankerListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagTopRankerListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagTopRankerListOK( remote, rmiContext , rankList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagTopRankerListOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagOpponentDetailInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaTagOpponentInfo oppInfo; global::EvvaTec.Marshaler.Read(__msg, out oppInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagOpponentDetailInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagOpponentDetailInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagOpponentDetailInfoOK( remote, rmiContext , oppInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagOpponentDetailInfoOK);
+				}
+				break;
+				case Common.CG_RequestArenaTagRegisterOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaTagUserSimpleInfo arenaTagSimpleInfo; global::EvvaTec.Marshaler.Read(__msg, out arenaTagSimpleInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaTagRegisterOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaTagRegisterOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaTagRegisterOK( remote, rmiContext , arenaTagSimpleInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaTagRegisterOK);
+				}
+				break;
+				case Common.CG_RequestArenaLeagueInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaLeagueUserSimpleInfo ownArenaUserInfo; global::EvvaTec.Marshaler.Read(__msg, out ownArenaUserInfo);
+					ArenaLeagueRewardInfo rewardInfo; global::EvvaTec.Marshaler.Read(__msg, out rewardInfo);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					int remainSecToLeague; global::Nettention.Proud.Marshaler.Read(__msg, out remainSecToLeague);
+					SoulProperty banProperty; global::EvvaTec.Marshaler.Read(__msg, out banProperty);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaLeagueInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaLeagueInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaLeagueInfoOK( remote, rmiContext , ownArenaUserInfo , rewardInfo , staminaInfo , remainSecToLeague , banProperty );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaLeagueInfoOK);
+				}
+				break;
+				case Common.CG_RequestArenaLeagueMatchStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					OpponentInfo oppInfo; global::EvvaTec.Marshaler.Read(__msg, out oppInfo);
+					int ingameMoney; global::Nettention.Proud.Marshaler.Read(__msg, out ingameMoney);
+					StaminaInfo staminaInfo; global::EvvaTec.Marshaler.Read(__msg, out staminaInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaLeagueMatchStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaLeagueMatchStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaLeagueMatchStartOK( remote, rmiContext , oppInfo , ingameMoney , staminaInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaLeagueMatchStartOK);
+				}
+				break;
+				case Common.CG_RequestArenaLeagueMatchClearOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					ArenaLeagueMatchResult arenaLeagueMatchResult; global::EvvaTec.Marshaler.Read(__msg, out arenaLeagueMatchResult);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaLeagueMatchClearOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaLeagueMatchClearOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaLeagueMatchClearOK( remote, rmiContext , arenaLeagueMatchResult );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaLeagueMatchClearOK);
+				}
+				break;
+				case Common.CG_RequestArenaLeagueTopRankerListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaLeagueUserSimpleInfo> rankList; global::EvvaTec.Marshaler.Read(__msg, out rankList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaLeagueTopRankerListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaLeagueTopRankerListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaLeagueTopRankerListOK( remote, rmiContext , rankList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaLeagueTopRankerListOK);
+				}
+				break;
+				case Common.CG_RequestArenaLeagueTopRankerInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					OpponentInfo oppInfo; global::EvvaTec.Marshaler.Read(__msg, out oppInfo);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaLeagueTopRankerInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaLeagueTopRankerInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaLeagueTopRankerInfoOK( remote, rmiContext , oppInfo );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaLeagueTopRankerInfoOK);
+				}
+				break;
+				case Common.CG_RequestArenaLeagueMatchRecordListOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<ArenaLeagueMatchRecord> recordList; global::EvvaTec.Marshaler.Read(__msg, out recordList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestArenaLeagueMatchRecordListOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestArenaLeagueMatchRecordListOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestArenaLeagueMatchRecordListOK( remote, rmiContext , recordList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestArenaLeagueMatchRecordListOK);
+				}
+				break;
+				case Common.CG_RequestMorqueCubeInfoOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					System.Collections.Generic.List<MorqueResultData> marqueCubeInfoList; global::EvvaTec.Marshaler.Read(__msg, out marqueCubeInfoList);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMorqueCubeInfoOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMorqueCubeInfoOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMorqueCubeInfoOK( remote, rmiContext , marqueCubeInfoList );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMorqueCubeInfoOK);
+				}
+				break;
+				case Common.CG_RequestMorqueCubeStartOK: {
+					global::Nettention.Proud.RmiContext rmiContext = EvvaTecUtil.SetupRmiContext(pa, hostTag);
+					MorqueCubeType type; global::EvvaTec.Marshaler.Read(__msg, out type);
+					System.Guid targetGuid; global::Nettention.Proud.Marshaler.Read(__msg, out targetGuid);
+					ItemResultInfo getItemResultInfo; global::EvvaTec.Marshaler.Read(__msg, out getItemResultInfo);
+					MorqueResultData useItemResult; global::EvvaTec.Marshaler.Read(__msg, out useItemResult);
+					bool bSuccess; global::Nettention.Proud.Marshaler.Read(__msg, out bSuccess);
+					core.PostCheckReadMessage(__msg, RmiName_CG_RequestMorqueCubeStartOK);
+					if(enableStubProfiling) { BeforeRmiSummary beforeRmiSummary = new BeforeRmiSummary(); beforeRmiSummary.rmiName = RmiName_CG_RequestMorqueCubeStartOK; BeforeRmiInvocation(beforeRmiSummary); }
+					bool __retFunc = CG_RequestMorqueCubeStartOK( remote, rmiContext , type , targetGuid , getItemResultInfo , useItemResult , bSuccess );
+					if(!__retFunc)
+						core.ShowNotImplementedRmiWarning(RmiName_CG_RequestMorqueCubeStartOK);
+				}
+				break;
+				default:
+					__msg.ReadOffset = tempReadOffset;
+					return false;
+			}
+			return true;
+		}
+		public override RmiID[] GetRmiIDList { get { return Common.RmiIDList; } }
 	}
 
 }

@@ -8,8 +8,6 @@
  * unknown or unreadable ID restores the read offset and returns false.
  */
 using Nettention.Proud;
-using JsonFx;
-using JsonFx.Json;
 
 namespace SolriTor {
 	// RMI stub class.

@@ -29,7 +29,7 @@ namespace TorriRa {
         private const Nettention.Proud.RmiID RmiID_CG_RequestMercenaryRelease = (Nettention.Proud.RmiID)15194;
         private const Nettention.Proud.RmiID RmiID_CG_RequestMercenaryRecommandList = (Nettention.Proud.RmiID)15195;
 
-        public bool GG_NotifyBillingVerifyResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData, bool checkTransactionID)
+        public bool GG_NotifyBillingVerifyResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData, bool checkTransactionID)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -42,7 +42,7 @@ namespace TorriRa {
             return this.RmiSend(__msg__sendto__array__, rmiContext, __msg, RmiName_GG_NotifyBillingVerifyResult, RmiID_GG_NotifyBillingVerifyResult);
         }
 
-        public bool GG_NotifyBillingVerifyResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData, bool checkTransactionID)
+        public bool GG_NotifyBillingVerifyResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData, bool checkTransactionID)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -54,7 +54,7 @@ namespace TorriRa {
         }
 
 
-        public bool GG_NotifyBillingConsumeResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData)
+        public bool GG_NotifyBillingConsumeResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -66,7 +66,7 @@ namespace TorriRa {
             return this.RmiSend(__msg__sendto__array__, rmiContext, __msg, RmiName_GG_NotifyBillingConsumeResult, RmiID_GG_NotifyBillingConsumeResult);
         }
 
-        public bool GG_NotifyBillingConsumeResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData)
+        public bool GG_NotifyBillingConsumeResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -77,7 +77,7 @@ namespace TorriRa {
         }
 
 
-        public bool GG_NotifyBillingCouponVerifyResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData, bool checkTransactionID)
+        public bool GG_NotifyBillingCouponVerifyResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData, bool checkTransactionID)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -90,7 +90,7 @@ namespace TorriRa {
             return this.RmiSend(__msg__sendto__array__, rmiContext, __msg, RmiName_GG_NotifyBillingCouponVerifyResult, RmiID_GG_NotifyBillingCouponVerifyResult);
         }
 
-        public bool GG_NotifyBillingCouponVerifyResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData, bool checkTransactionID)
+        public bool GG_NotifyBillingCouponVerifyResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData, bool checkTransactionID)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -169,7 +169,7 @@ namespace TorriRa {
         }
 
 
-        public bool GG_NotifyCrossPromotionResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData)
+        public bool GG_NotifyCrossPromotionResult(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -181,7 +181,7 @@ namespace TorriRa {
             return this.RmiSend(__msg__sendto__array__, rmiContext, __msg, RmiName_GG_NotifyCrossPromotionResult, RmiID_GG_NotifyCrossPromotionResult);
         }
 
-        public bool GG_NotifyCrossPromotionResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, EvvaTec.BillingManagerQueueData resultData)
+        public bool GG_NotifyCrossPromotionResult(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, BillingManagerQueueData resultData)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -215,7 +215,7 @@ namespace TorriRa {
         }
 
 
-        public bool CG_RequestFoodEating(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Guid targetUnitUUID, System.Collections.Generic.List<EvvaTec.FoodEatingInfo> eatingList, EvvaTec.PacketSpecialtyType specialtyType, int specialtyValue)
+        public bool CG_RequestFoodEating(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, System.Guid targetUnitUUID, System.Collections.Generic.List<FoodEatingInfo> eatingList, PacketSpecialtyType specialtyType, int specialtyValue)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -230,7 +230,7 @@ namespace TorriRa {
             return this.RmiSend(__msg__sendto__array__, rmiContext, __msg, RmiName_CG_RequestFoodEating, RmiID_CG_RequestFoodEating);
         }
 
-        public bool CG_RequestFoodEating(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid targetUnitUUID, System.Collections.Generic.List<EvvaTec.FoodEatingInfo> eatingList, EvvaTec.PacketSpecialtyType specialtyType, int specialtyValue)
+        public bool CG_RequestFoodEating(Nettention.Proud.HostID[] remotes, Nettention.Proud.RmiContext rmiContext, System.Guid targetUnitUUID, System.Collections.Generic.List<FoodEatingInfo> eatingList, PacketSpecialtyType specialtyType, int specialtyValue)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();
@@ -559,7 +559,7 @@ namespace TorriRa {
         }
 
 
-        public bool CG_RequestMercenaryRecommandList(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, EvvaTec.BattleStageLevel level, int monsterLevel)
+        public bool CG_RequestMercenaryRecommandList(Nettention.Proud.HostID remote, Nettention.Proud.RmiContext rmiContext, BattleStageLevel level, int monsterLevel)
         {
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = base.core.IsSimplePacketMode();

@@ -3,6 +3,7 @@ namespace TorriRa
 	using System;
 	using System.Collections.Generic;
 	using Nettention.Proud;
+	using GNRmiID = TorriRa.Common;
 
 	public partial class Proxy : RmiProxy
 	{

@@ -31,7 +31,7 @@ namespace TorriRa
             // The ID 15263 is written into the message and also passed to RmiSend below; the two
             // must stay equal, and no other call in this class may reuse it, because the receiver
             // picks its handler from this value.
-            Nettention.Proud.RmiID __msgID = 15263;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15263;
             // The ID must be the first thing written: the receiver reads it before any argument,
             // so writing an argument first would shift every field.
             __msg.Write(__msgID);
@@ -42,7 +42,7 @@ namespace TorriRa
 
             // The caller supplies the host array directly here, so every host in remotes gets the
             // same message, and an empty array gives RmiSend nothing to address.
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestPvpMatchingStart , 15263);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestPvpMatchingStart , (Nettention.Proud.RmiID)15263);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15264;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15264;
 		        __msg.Write(__msgID);
 		
                 // The single remote is wrapped in a one-element array so this overload can use the
@@ -63,7 +63,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestPvpMatchingStop , 15264);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestPvpMatchingStop , (Nettention.Proud.RmiID)15264);
         }
         /// <summary>
         /// This overload writes the same ID and body as the single-host version above, so a
@@ -74,10 +74,10 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15264;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15264;
             __msg.Write(__msgID);
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestPvpMatchingStop , 15264);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestPvpMatchingStop , (Nettention.Proud.RmiID)15264);
         }
         /// <summary>
         /// Asks for the matching result with an empty body; only the ID 15265 separates it from the
@@ -88,13 +88,13 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15265;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15265;
 		        __msg.Write(__msgID);
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestPvpMatchingResult , 15265);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestPvpMatchingResult , (Nettention.Proud.RmiID)15265);
         }
         /// <summary>
         /// This is the multi-host form of the result request; it has the same ID and an empty body,
@@ -105,10 +105,10 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15265;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15265;
             __msg.Write(__msgID);
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestPvpMatchingResult , 15265);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestPvpMatchingResult , (Nettention.Proud.RmiID)15265);
         }
         /// <summary>
         /// Reports an arena result with three fields whose write order fixes the read order on the
@@ -119,7 +119,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15266;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15266;
 		        __msg.Write(__msgID);
 				    // With dieCount 2 and recordSEQ 7, the body after ID 15266 holds 2 as an
 				    // Int16, then isWin, then 7 as an Int32. Changing a parameter's type here,
@@ -133,7 +133,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestArenaPvpClear , 15266);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestArenaPvpClear , (Nettention.Proud.RmiID)15266);
         }
         /// <summary>
         /// This is the multi-host twin of the arena result report; its three writes must stay in
@@ -145,13 +145,13 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15266;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15266;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , dieCount );
 		        EvvaTec.Marshaler.Write(__msg , isWin );
 		        Nettention.Proud.Marshaler.Write(__msg , recordSEQ );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestArenaPvpClear , 15266);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestArenaPvpClear , (Nettention.Proud.RmiID)15266);
         }
         /// <summary>
         /// Requests the arena top list with an empty body; the ID 15267 alone identifies the
@@ -162,13 +162,13 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15267;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15267;
 		        __msg.Write(__msgID);
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestArenaPvpTopList , 15267);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestArenaPvpTopList , (Nettention.Proud.RmiID)15267);
         }
         /// <summary>
         /// This is the multi-host form of the top list request; its body is identical to the
@@ -179,10 +179,10 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15267;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15267;
             __msg.Write(__msgID);
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestArenaPvpTopList , 15267);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestArenaPvpTopList , (Nettention.Proud.RmiID)15267);
         }
         /// <summary>
         /// Requests arena history with no arguments, so the receiver can only work out whose
@@ -193,13 +193,13 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15268;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15268;
 		        __msg.Write(__msgID);
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestArenaPvpHistory , 15268);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestArenaPvpHistory , (Nettention.Proud.RmiID)15268);
         }
         /// <summary>
         /// This is the multi-host form of the history request; it carries the same ID, 15268, and
@@ -210,10 +210,10 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15268;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15268;
             __msg.Write(__msgID);
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestArenaPvpHistory , 15268);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestArenaPvpHistory , (Nettention.Proud.RmiID)15268);
         }
         /// <summary>
         /// Requests cube information with an empty body under ID 15269.
@@ -223,13 +223,13 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15269;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15269;
 		        __msg.Write(__msgID);
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestCubeInfo , 15269);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestCubeInfo , (Nettention.Proud.RmiID)15269);
         }
         /// <summary>
         /// This is the multi-host form of the cube information request, sending the same body to
@@ -240,10 +240,10 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15269;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15269;
             __msg.Write(__msgID);
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestCubeInfo , 15269);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestCubeInfo , (Nettention.Proud.RmiID)15269);
         }
         /// <summary>
         /// Asks to install a cube in a build slot; the slot index, the cube item and the flag are
@@ -254,7 +254,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15270;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15270;
 		        __msg.Write(__msgID);
 				    // buildSlotIndex is written as is, with no range check, so a negative or
 				    // out-of-range index reaches the receiver unchanged.
@@ -269,7 +269,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestCubeInstall , 15270);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestCubeInstall , (Nettention.Proud.RmiID)15270);
         }
         /// <summary>
         /// This is the multi-host twin of the install request, with the same three fields in the
@@ -280,13 +280,13 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15270;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15270;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , buildSlotIndex );
 		        EvvaTec.Marshaler.Write(__msg , cubeItemInfo );
 		        Nettention.Proud.Marshaler.Write(__msg , useLuckyPowder );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestCubeInstall , 15270);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestCubeInstall , (Nettention.Proud.RmiID)15270);
         }
         /// <summary>
         /// Asks to open the cube in a build slot: after ID 15271 come an Int32 slot index, then a
@@ -297,7 +297,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15271;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15271;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , buildSlotIndex );
 				    Nettention.Proud.Marshaler.Write(__msg , useJewel );
@@ -305,7 +305,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestCubeOpen , 15271);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestCubeOpen , (Nettention.Proud.RmiID)15271);
         }
         /// <summary>
         /// This is the multi-host form of the open request, with the same two fields in the same
@@ -316,12 +316,12 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15271;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15271;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , buildSlotIndex );
 		        Nettention.Proud.Marshaler.Write(__msg , useJewel );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestCubeOpen , 15271);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestCubeOpen , (Nettention.Proud.RmiID)15271);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
 
-            Nettention.Proud.RmiID __msgID = 15272;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15272;
             __msg.Write(__msgID);
             // The string goes through Nettention.Proud.Marshaler like the primitives, while the
             // byte list below uses AGNet.Marshaler, so the two sides must agree on both encodings.
@@ -348,7 +348,7 @@ namespace TorriRa
             Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
             __remoteList[0] = remote;
 
-            return RmiSend(__remoteList, rmiContext, __msg, RmiName_CG_RequestArenaPvpLog, 15272);
+            return RmiSend(__remoteList, rmiContext, __msg, RmiName_CG_RequestArenaPvpLog, (Nettention.Proud.RmiID)15272);
         }
         /// <summary>
         /// This is the multi-host twin of the log upload, with the same field order: fileName,
@@ -359,14 +359,14 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
 
-            Nettention.Proud.RmiID __msgID = 15272;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15272;
             __msg.Write(__msgID);
             Nettention.Proud.Marshaler.Write(__msg, fileName);
             Nettention.Proud.Marshaler.Write(__msg, maxFileSize);
             Nettention.Proud.Marshaler.Write(__msg, sendCNT);
             EvvaTec.Marshaler.Write(__msg, logArray);
 
-            return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestArenaPvpLog, 15272);
+            return RmiSend(remotes, rmiContext, __msg, RmiName_CG_RequestArenaPvpLog, (Nettention.Proud.RmiID)15272);
         }
 
         /// <summary>
@@ -378,14 +378,14 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15273;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15273;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarLobbyInfo , 15273);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarLobbyInfo , (Nettention.Proud.RmiID)15273);
         }
         /// <summary>
         /// This is the multi-host form of the lobby request; it writes the same single Guid and
@@ -396,11 +396,11 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15273;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15273;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarLobbyInfo , 15273);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarLobbyInfo , (Nettention.Proud.RmiID)15273);
         }
         /// <summary>
         /// Requests guild war history for the guild Guid given, under ID 15274; its layout is the
@@ -411,14 +411,14 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15274;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15274;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarHistory , 15274);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarHistory , (Nettention.Proud.RmiID)15274);
         }
         /// <summary>
         /// This is the multi-host form of the history request, with the same one-Guid body.
@@ -428,11 +428,11 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15274;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15274;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarHistory , 15274);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarHistory , (Nettention.Proud.RmiID)15274);
         }
         /// <summary>
         /// Requests the guild war top ranker list under ID 15275; it takes no guild Guid, unlike
@@ -443,13 +443,13 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15275;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15275;
 		        __msg.Write(__msgID);
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarTopRankerList , 15275);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarTopRankerList , (Nettention.Proud.RmiID)15275);
         }
         /// <summary>
         /// This is the multi-host form of the top ranker request, with an empty body.
@@ -459,10 +459,10 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15275;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15275;
             __msg.Write(__msgID);
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarTopRankerList , 15275);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarTopRankerList , (Nettention.Proud.RmiID)15275);
         }
         /// <summary>
         /// Requests the member list for the guild Guid given, under ID 15276.
@@ -472,14 +472,14 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15276;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15276;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarMemberList , 15276);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarMemberList , (Nettention.Proud.RmiID)15276);
         }
         /// <summary>
         /// This is the multi-host form of the member list request, with the same one-Guid body.
@@ -489,11 +489,11 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15276;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15276;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarMemberList , 15276);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarMemberList , (Nettention.Proud.RmiID)15276);
         }
         /// <summary>
         /// Sends a guild's defence setup: the guild Guid, then the whole list of GuildWarDefence
@@ -504,7 +504,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15277;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15277;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 				    // The list is sent as given, so an empty list is still a valid message and it
@@ -515,7 +515,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceSetting , 15277);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceSetting , (Nettention.Proud.RmiID)15277);
         }
         /// <summary>
         /// This is the multi-host twin of the defence setup, writing the Guid before the list
@@ -526,12 +526,12 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15277;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15277;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		        EvvaTec.Marshaler.Write(__msg , defenceList );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceSetting , 15277);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceSetting , (Nettention.Proud.RmiID)15277);
         }
         /// <summary>
         /// Sends a contribution request for the guild Guid given, under ID 15278; no amount is
@@ -542,14 +542,14 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15278;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15278;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarContribute , 15278);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarContribute , (Nettention.Proud.RmiID)15278);
         }
         /// <summary>
         /// This is the multi-host form of the contribution request, with the same one-Guid body.
@@ -559,11 +559,11 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15278;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15278;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarContribute , 15278);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarContribute , (Nettention.Proud.RmiID)15278);
         }
         /// <summary>
         /// Requests defence details for one stage of a guild: the Guid, then an Int16 stage index,
@@ -574,7 +574,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15279;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15279;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 				    // stageIndex is an Int16, so callers holding an int must narrow it, and values
@@ -584,7 +584,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceDetailInfo , 15279);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceDetailInfo , (Nettention.Proud.RmiID)15279);
         }
         /// <summary>
         /// This is the multi-host twin of the defence detail request, with the Guid written before
@@ -595,12 +595,12 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15279;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15279;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		        Nettention.Proud.Marshaler.Write(__msg , stageIndex );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceDetailInfo , 15279);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarDefenceDetailInfo , (Nettention.Proud.RmiID)15279);
         }
         /// <summary>
         /// Applies for guild war matching for the guild Guid given, under ID 15280.
@@ -610,14 +610,14 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15280;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15280;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarMatchingApply , 15280);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarMatchingApply , (Nettention.Proud.RmiID)15280);
         }
         /// <summary>
         /// This is the multi-host form of the matching application, with the same one-Guid body.
@@ -627,11 +627,11 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15280;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15280;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarMatchingApply , 15280);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarMatchingApply , (Nettention.Proud.RmiID)15280);
         }
         /// <summary>
         /// Readies an attack: the own guild Guid, the target guild Guid and an Int16 stage index,
@@ -642,7 +642,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15281;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15281;
 		        __msg.Write(__msgID);
 				    // Both Guids have the same type, so swapping guildUUID and targetGuildUUID at
 				    // the call site still compiles and sends, but the receiver would read the
@@ -654,7 +654,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarAttackReady , 15281);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarAttackReady , (Nettention.Proud.RmiID)15281);
         }
         /// <summary>
         /// This is the multi-host twin of the attack ready request, with the same three fields in
@@ -665,13 +665,13 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15281;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15281;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		        Nettention.Proud.Marshaler.Write(__msg , targetGuildUUID );
 		        Nettention.Proud.Marshaler.Write(__msg , stageIndex );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarAttackReady , 15281);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarAttackReady , (Nettention.Proud.RmiID)15281);
         }
         /// <summary>
         /// Starts an attack with the same field types and order as the ready request, own guild,
@@ -683,7 +683,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15282;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15282;
 		        __msg.Write(__msgID);
 				    Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 				    Nettention.Proud.Marshaler.Write(__msg , targetGuildUUID );
@@ -692,7 +692,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarAttackStart , 15282);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarAttackStart , (Nettention.Proud.RmiID)15282);
         }
         /// <summary>
         /// This is the multi-host form of the attack start request; its field order matches the
@@ -703,13 +703,13 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15282;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15282;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
 		        Nettention.Proud.Marshaler.Write(__msg , targetGuildUUID );
 		        Nettention.Proud.Marshaler.Write(__msg , oppStageIndex );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarAttackStart , 15282);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarAttackStart , (Nettention.Proud.RmiID)15282);
         }
         /// <summary>
         /// Reports the end of an attack under ID 15283: a bool result, two guild Guids, an Int16
@@ -720,7 +720,7 @@ namespace TorriRa
 		        Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
 		        __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 		        
-		        Nettention.Proud.RmiID __msgID = 15283;
+		        Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15283;
 		        __msg.Write(__msgID);
 				    // youWin is written first, ahead of the Guids, unlike the other guild war
 				    // calls, which start with the guild Guid; a receiver reading this ID must
@@ -738,7 +738,7 @@ namespace TorriRa
                 Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
                 __remoteList[0] = remote;
 
-                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarAttackClear , 15283);
+                return RmiSend(__remoteList, rmiContext , __msg , RmiName_CG_RequestGuildWarAttackClear , (Nettention.Proud.RmiID)15283);
         }
         /// <summary>
         /// This is the multi-host twin of the attack clear report; all six fields keep the same
@@ -749,7 +749,7 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message(); 
             __msg.SimplePacketMode = core.IsSimplePacketMode(); 
 
-            Nettention.Proud.RmiID __msgID = 15283;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15283;
             __msg.Write(__msgID);
 		        Nettention.Proud.Marshaler.Write(__msg , youWin );
 		        Nettention.Proud.Marshaler.Write(__msg , guildUUID );
@@ -758,7 +758,7 @@ namespace TorriRa
 		        EvvaTec.Marshaler.Write(__msg , targetUnitHPList );
 		        EvvaTec.Marshaler.Write(__msg , myDieUnitUUIDList );
             
-            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarAttackClear , 15283);
+            return RmiSend(remotes , rmiContext , __msg , RmiName_CG_RequestGuildWarAttackClear , (Nettention.Proud.RmiID)15283);
         }
 
         /// <summary>
@@ -771,7 +771,7 @@ namespace TorriRa
             Nettention.Proud.Message __msg = new Nettention.Proud.Message();
             __msg.SimplePacketMode = core.IsSimplePacketMode();
 
-            Nettention.Proud.RmiID __msgID = 15284;
+            Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)15284;
             __msg.Write(__msgID);
             // myGuildUUID goes before targetGuildUUID, the same own-then-target order used by the
             // attack calls.
@@ -781,7 +781,7 @@ namespace TorriRa
             Nettention.Proud.HostID[] __remoteList = new Nettention.Proud.HostID[1];
             __remoteList[0] = remote;
 
-            return RmiSend(__remoteList, rmiContext, __msg, RmiName_CG_RequestGuildWarDestoryReset, 15284);
+            return RmiSend(__remoteList, rmiContext, __msg, RmiName_CG_RequestGuildWarDestoryReset, (Nettention.Proud.RmiID)15284);
         }
         #endregion 
     }

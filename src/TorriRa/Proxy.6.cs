@@ -9,13 +9,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyAttendanceReward;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyAttendanceReward;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, attendanceDay );
 			EvvaTec.Marshaler.Write( __msg, specialtyType );
 			Nettention.Proud.Marshaler.Write( __msg, specialtyValue );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyAttendanceReward, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyAttendanceReward);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyAttendanceReward, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyAttendanceReward);
 		}
 		public bool CG_RequestDailyMissionInfo(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,MissionStatus status
@@ -24,14 +24,14 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionInfo;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionInfo;
 			__msg.Write(__msgID);
 			EvvaTec.Marshaler.Write( __msg, status );
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionInfo, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionInfo);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionInfo, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionInfo);
 		}
 		public bool CG_RequestDailyMissionInfo(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,MissionStatus status
@@ -40,11 +40,11 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionInfo;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionInfo;
 			__msg.Write(__msgID);
 			EvvaTec.Marshaler.Write( __msg, status );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionInfo, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionInfo);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionInfo, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionInfo);
 		}
 		public bool CG_RequestDailyMissionReward(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,MissionType type
@@ -54,7 +54,7 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionReward;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionReward;
 			__msg.Write(__msgID);
 			EvvaTec.Marshaler.Write( __msg, type );
 			EvvaTec.Marshaler.Write( __msg, status );
@@ -62,7 +62,7 @@ namespace TorriRa {
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionReward, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionReward);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionReward, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionReward);
 		}
 		public bool CG_RequestDailyMissionReward(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,MissionType type
@@ -72,12 +72,12 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionReward;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionReward;
 			__msg.Write(__msgID);
 			EvvaTec.Marshaler.Write( __msg, type );
 			EvvaTec.Marshaler.Write( __msg, status );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionReward, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestDailyMissionReward);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestDailyMissionReward, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestDailyMissionReward);
 		}
 		public bool CG_RequestAchievementInfo(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,int viewCategory
@@ -86,14 +86,14 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementInfo;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementInfo;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, viewCategory );
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementInfo, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementInfo);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementInfo, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementInfo);
 		}
 		public bool CG_RequestAchievementInfo(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,int viewCategory
@@ -102,11 +102,11 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementInfo;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementInfo;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, viewCategory );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementInfo, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementInfo);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementInfo, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementInfo);
 		}
 		public bool CG_RequestAchievementReward(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,AchievementType type
@@ -115,14 +115,14 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementReward;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementReward;
 			__msg.Write(__msgID);
 			EvvaTec.Marshaler.Write( __msg, type );
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementReward, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementReward);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementReward, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementReward);
 		}
 		public bool CG_RequestAchievementReward(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,AchievementType type
@@ -131,11 +131,11 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementReward;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementReward;
 			__msg.Write(__msgID);
 			EvvaTec.Marshaler.Write( __msg, type );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementReward, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestAchievementReward);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestAchievementReward, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestAchievementReward);
 		}
 		public bool CG_RequestEquipmentMissionReward(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,int equipmentMissionID
@@ -144,14 +144,14 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionReward;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionReward;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, equipmentMissionID );
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionReward, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionReward);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionReward, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionReward);
 		}
 		public bool CG_RequestEquipmentMissionReward(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,int equipmentMissionID
@@ -160,11 +160,11 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionReward;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionReward;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, equipmentMissionID );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionReward, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionReward);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionReward, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionReward);
 		}
 		public bool CG_RequestEquipmentMissionNotifiy(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -172,13 +172,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionNotifiy;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionNotifiy;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionNotifiy, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionNotifiy);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionNotifiy, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionNotifiy);
 		}
 		public bool CG_RequestEquipmentMissionNotifiy(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -186,10 +186,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionNotifiy;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionNotifiy;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionNotifiy, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestEquipmentMissionNotifiy);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestEquipmentMissionNotifiy, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestEquipmentMissionNotifiy);
 		}
 		public bool CG_RequestCurrentHeroQuestCheatClear(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -197,13 +197,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCurrentHeroQuestCheatClear;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCurrentHeroQuestCheatClear;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCurrentHeroQuestCheatClear, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCurrentHeroQuestCheatClear);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCurrentHeroQuestCheatClear, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCurrentHeroQuestCheatClear);
 		}
 		public bool CG_RequestCurrentHeroQuestCheatClear(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -211,10 +211,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCurrentHeroQuestCheatClear;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCurrentHeroQuestCheatClear;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCurrentHeroQuestCheatClear, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCurrentHeroQuestCheatClear);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCurrentHeroQuestCheatClear, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCurrentHeroQuestCheatClear);
 		}
 		public bool CG_RequestNormalShopList(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -222,13 +222,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopList;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopList);
 		}
 		public bool CG_RequestNormalShopList(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -236,10 +236,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopList;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopList);
 		}
 		public bool CG_RequestNormalShopRefreshByJewel(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -247,13 +247,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopRefreshByJewel;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopRefreshByJewel;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopRefreshByJewel);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopRefreshByJewel);
 		}
 		public bool CG_RequestNormalShopRefreshByJewel(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -261,10 +261,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopRefreshByJewel;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopRefreshByJewel;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopRefreshByJewel);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopRefreshByJewel);
 		}
 		public bool CG_RequestNormalShopSlotUnlock(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -272,13 +272,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopSlotUnlock;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopSlotUnlock);
 		}
 		public bool CG_RequestNormalShopSlotUnlock(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -286,10 +286,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopSlotUnlock;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestNormalShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestNormalShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestNormalShopSlotUnlock);
 		}
 		public bool CG_BuyNormalShopProduct(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -299,7 +299,7 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyNormalShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyNormalShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
@@ -307,7 +307,7 @@ namespace TorriRa {
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyNormalShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyNormalShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyNormalShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyNormalShopProduct);
 		}
 		public bool CG_BuyNormalShopProduct(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -317,12 +317,12 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyNormalShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyNormalShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyNormalShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyNormalShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyNormalShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyNormalShopProduct);
 		}
 		public bool CG_RequestSecretShopList(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -330,13 +330,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopList;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopList);
 		}
 		public bool CG_RequestSecretShopList(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -344,10 +344,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopList;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopList);
 		}
 		public bool CG_RequestSecretShopRefreshByJewel(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -355,13 +355,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopRefreshByJewel;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopRefreshByJewel;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopRefreshByJewel);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopRefreshByJewel);
 		}
 		public bool CG_RequestSecretShopRefreshByJewel(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -369,10 +369,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopRefreshByJewel;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopRefreshByJewel;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopRefreshByJewel);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopRefreshByJewel, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopRefreshByJewel);
 		}
 		public bool CG_RequestSecretShopSlotUnlock(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -380,13 +380,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopSlotUnlock;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopSlotUnlock);
 		}
 		public bool CG_RequestSecretShopSlotUnlock(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -394,10 +394,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopSlotUnlock;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestSecretShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestSecretShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestSecretShopSlotUnlock);
 		}
 		public bool CG_BuySecretShopProduct(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -407,7 +407,7 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuySecretShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuySecretShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
@@ -415,7 +415,7 @@ namespace TorriRa {
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuySecretShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuySecretShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuySecretShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuySecretShopProduct);
 		}
 		public bool CG_BuySecretShopProduct(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -425,12 +425,12 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuySecretShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuySecretShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuySecretShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuySecretShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuySecretShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuySecretShopProduct);
 		}
 		public bool CG_RequestArenaShopList(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -438,13 +438,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopList;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopList);
 		}
 		public bool CG_RequestArenaShopList(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -452,10 +452,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopList;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopList);
 		}
 		public bool CG_RequestArenaShopRefreshByTopaz(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -463,13 +463,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopRefreshByTopaz;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopRefreshByTopaz;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopRefreshByTopaz, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopRefreshByTopaz);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopRefreshByTopaz, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopRefreshByTopaz);
 		}
 		public bool CG_RequestArenaShopRefreshByTopaz(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -477,10 +477,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopRefreshByTopaz;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopRefreshByTopaz;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopRefreshByTopaz, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopRefreshByTopaz);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopRefreshByTopaz, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopRefreshByTopaz);
 		}
 		public bool CG_RequestArenaShopSlotUnlock(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -488,13 +488,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopSlotUnlock;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopSlotUnlock);
 		}
 		public bool CG_RequestArenaShopSlotUnlock(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -502,10 +502,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopSlotUnlock;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestArenaShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestArenaShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestArenaShopSlotUnlock);
 		}
 		public bool CG_BuyArenaShopProduct(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -515,7 +515,7 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyArenaShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyArenaShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
@@ -523,7 +523,7 @@ namespace TorriRa {
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyArenaShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyArenaShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyArenaShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyArenaShopProduct);
 		}
 		public bool CG_BuyArenaShopProduct(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -533,12 +533,12 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyArenaShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyArenaShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyArenaShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyArenaShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyArenaShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyArenaShopProduct);
 		}
 		public bool CG_RequestRubyShopList(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -546,13 +546,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopList;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopList);
 		}
 		public bool CG_RequestRubyShopList(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -560,10 +560,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopList;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopList);
 		}
 		public bool CG_RequestRubyShopRefreshByRuby(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -571,13 +571,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopRefreshByRuby;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopRefreshByRuby;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopRefreshByRuby, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopRefreshByRuby);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopRefreshByRuby, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopRefreshByRuby);
 		}
 		public bool CG_RequestRubyShopRefreshByRuby(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -585,10 +585,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopRefreshByRuby;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopRefreshByRuby;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopRefreshByRuby, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopRefreshByRuby);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopRefreshByRuby, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopRefreshByRuby);
 		}
 		public bool CG_RequestRubyShopSlotUnlock(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -596,13 +596,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopSlotUnlock;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopSlotUnlock);
 		}
 		public bool CG_RequestRubyShopSlotUnlock(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -610,10 +610,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopSlotUnlock;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopSlotUnlock;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestRubyShopSlotUnlock);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestRubyShopSlotUnlock, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestRubyShopSlotUnlock);
 		}
 		public bool CG_BuyRubyShopProduct(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -623,7 +623,7 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyRubyShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyRubyShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
@@ -631,7 +631,7 @@ namespace TorriRa {
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyRubyShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyRubyShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyRubyShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyRubyShopProduct);
 		}
 		public bool CG_BuyRubyShopProduct(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 			,int slotIndex
@@ -641,12 +641,12 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyRubyShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyRubyShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, slotIndex );
 			Nettention.Proud.Marshaler.Write( __msg, saleprice );
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyRubyShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_BuyRubyShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_BuyRubyShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_BuyRubyShopProduct);
 		}
 		public bool CG_RequestCampShopList(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 		)
@@ -654,13 +654,13 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCampShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCampShopList;
 			__msg.Write(__msgID);
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCampShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCampShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCampShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCampShopList);
 		}
 		public bool CG_RequestCampShopList(Nettention.Proud.HostID[] __remotes,Nettention.Proud.RmiContext __rmiContext
 		)
@@ -668,10 +668,10 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCampShopList;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCampShopList;
 			__msg.Write(__msgID);
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCampShopList, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCampShopList);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCampShopList, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCampShopList);
 		}
 		public bool CG_RequestCampShopProduct(Nettention.Proud.HostID __remote, Nettention.Proud.RmiContext __rmiContext
 			,int shopID
@@ -680,14 +680,14 @@ namespace TorriRa {
 			Nettention.Proud.Message __msg=new Nettention.Proud.Message();
 			__msg.SimplePacketMode = this.core.IsSimplePacketMode();
 
-			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCampShopProduct;
+			Nettention.Proud.RmiID __msgID = (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCampShopProduct;
 			__msg.Write(__msgID);
 			Nettention.Proud.Marshaler.Write( __msg, shopID );
 
 			Nettention.Proud.HostID[] __remotes = new Nettention.Proud.HostID[1];
 			__remotes[0] = __remote;
 
-			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCampShopProduct, (Nettention.Proud.RmiID)TorriRa.Protocol.CG_RequestCampShopProduct);
+			return RmiSend(__remotes,__rmiContext,__msg,RmiName_CG_RequestCampShopProduct, (Nettention.Proud.RmiID)TorriRa.Common.CG_RequestCampShopProduct);
 		}
 	}
 }

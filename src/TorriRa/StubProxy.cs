@@ -9,7 +9,6 @@
  * its RmiStub base.
  */
 using Nettention.Proud;
-using JsonFx.Json;
 
 namespace TorriRa
 {

@@ -1,0 +1,4 @@
+public enum FenretoAuthType
+{
+	Sucess = 0,
+}

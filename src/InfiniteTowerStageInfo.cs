@@ -1,0 +1,4 @@
+public struct InfiniteTowerStageInfo
+{
+	public short[] currentFloor;
+}

@@ -1,0 +1,4 @@
+public enum ItemSubType
+{
+	None = 0,
+}

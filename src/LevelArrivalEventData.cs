@@ -1,0 +1,5 @@
+public struct LevelArrivalEventData
+{
+	public ExpansionEventType eventType;
+	public bool accept;
+}

@@ -1,0 +1,4 @@
+public enum LobbyContentsType
+{
+	GoldMine = 0,
+}

@@ -1,0 +1,5 @@
+public struct LobbyRedDot_Achievement
+{
+	public int equipmentAchievementID;
+	public int perfectClearAchievement;
+}

@@ -1,0 +1,4 @@
+public enum LoginDBValue
+{
+	Logout = 0,
+}

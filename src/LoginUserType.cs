@@ -1,0 +1,4 @@
+public enum LoginUserType
+{
+	Normal = 0,
+}

@@ -1,0 +1,4 @@
+public enum MailCategoryType
+{
+	None = 0,
+}

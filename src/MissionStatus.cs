@@ -1,0 +1,4 @@
+public enum MissionStatus
+{
+	Daily,
+}

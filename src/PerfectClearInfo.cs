@@ -1,0 +1,8 @@
+using Nettention.Proud;
+
+public struct PerfectClearInfo
+{
+	public short areaIndex;
+	public BattleStageLevel stageLevel;
+	public short rewardLevel;
+}

@@ -1,0 +1,5 @@
+public struct PeriodShopProduct
+{
+	public int itemID;
+	public int itemCount;
+}

@@ -1,0 +1,4 @@
+public enum PriceType
+{
+	Gold = 0,
+}

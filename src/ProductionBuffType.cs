@@ -1,0 +1,4 @@
+public enum ProductionBuffType
+{
+	None = 0,
+}

@@ -1,0 +1,4 @@
+public enum PromotionLevel
+{
+	NOT_USE_ENUM = 0,
+}

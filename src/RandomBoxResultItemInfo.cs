@@ -1,0 +1,6 @@
+public struct RandomBoxResultItemInfo
+{
+	public int itemId;
+	public ItemType itemType;
+	public int itemCount;
+}

@@ -1,0 +1,4 @@
+public enum RatingLevel
+{
+	NOT_USE_ENUM = 0,
+}

@@ -1,0 +1,7 @@
+public struct RelayServerInfo
+{
+	public string ip;
+	public int port;
+	public string domain;
+	public int domainPort;
+}

@@ -1,0 +1,6 @@
+public struct ResetPackageInfo
+{
+	public int packageId;
+	public int buyCount;
+	public int remainSec;
+}

@@ -1,0 +1,6 @@
+public struct RestaurantInfo
+{
+	public int ItemIndex;
+	public bool isReward;
+	public int remainTimeToComplete;
+}

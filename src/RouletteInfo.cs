@@ -1,0 +1,5 @@
+public struct RouletteInfo
+{
+	public short[] rouletteResult;
+	public int todaySkullCount;
+}

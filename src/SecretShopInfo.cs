@@ -1,0 +1,6 @@
+public struct SecretShopInfo
+{
+	public int disappearRemainSec;
+	public short unlockCount;
+	public ShopProduct[] products;
+}

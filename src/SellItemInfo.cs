@@ -1,0 +1,5 @@
+public struct SellItemInfo
+{
+	public int referenceIndex;
+	public int itemCount;
+}

@@ -1,0 +1,5 @@
+public struct ShopInfo
+{
+	public short unlockCount;
+	public ShopProduct[] products;
+}

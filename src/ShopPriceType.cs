@@ -1,0 +1,4 @@
+public enum ShopPriceType
+{
+	None = 0,
+}

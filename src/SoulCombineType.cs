@@ -1,0 +1,4 @@
+public enum SoulCombineType
+{
+	First = 0,
+}

@@ -1,0 +1,4 @@
+public enum SoulDamageType
+{
+	None = 0,
+}

@@ -1,0 +1,4 @@
+public enum SoulJob
+{
+	Defence = 1,
+}

@@ -1,0 +1,5 @@
+public struct SoulPromotionResultData
+{
+	public int[] materialItemID;
+	public int[] itemCount;
+}

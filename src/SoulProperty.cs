@@ -1,0 +1,4 @@
+public enum SoulProperty
+{
+	NOT_USE_ENUM = 0,
+}

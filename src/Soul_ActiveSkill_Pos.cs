@@ -1,0 +1,4 @@
+public enum Soul_ActiveSkill_Pos
+{
+	First = 0,
+}

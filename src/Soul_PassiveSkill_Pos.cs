@@ -1,0 +1,4 @@
+public enum Soul_PassiveSkill_Pos
+{
+	First = 0,
+}

@@ -1,0 +1,5 @@
+public struct SpecialStageClearByTicketInfo
+{
+	public ItemResultInfo[] resultCard;
+	public int getIngameMoney;
+}

@@ -1,0 +1,4 @@
+public enum SpecialStageType
+{
+	Explorer = 0,
+}

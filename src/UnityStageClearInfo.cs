@@ -1,0 +1,7 @@
+public struct UnityStageClearInfo
+{
+	public ItemResultInfo[] resultCard;
+	public int getStageRuby;
+	public int getStageExp;
+	public short clearStarCount;
+}

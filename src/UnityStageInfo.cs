@@ -1,0 +1,4 @@
+public struct UnityStageInfo
+{
+	public short[] stageLevel;
+}

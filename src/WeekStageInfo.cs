@@ -1,0 +1,4 @@
+public struct WeekStageInfo
+{
+	public short[] stageLevel;
+}
