@@ -142,45 +142,47 @@ static class RoundTrip
 		{
 			string name = id.Name;
 			seed += 10;
-			MethodInfo send = proxy.GetType().GetMethods().SingleOrDefault(m => m.Name == name && m.GetParameters()[0].ParameterType == typeof(HostID));
 			FieldInfo handlerField = stub.GetType().GetField(name);
-			if (send == null || handlerField == null)
+			MethodInfo[] sends = proxy.GetType().GetMethods().Where(m => m.Name == name).ToArray();
+			if (sends.Length != 2 || handlerField == null)
 			{
-				failures.Add(name + ": no proxy method or no handler");
+				failures.Add(name + ": no proxy overloads or no handler");
 				continue;
 			}
-			ParameterInfo[] sent = send.GetParameters().Skip(2).ToArray();
-			object[] values = sent.Select((p, i) => Make(p.ParameterType, seed + i * 100)).ToArray();
-
 			object[] received = null;
-			HostID receivedFrom = HostID.HostID_None;
 			Type handlerType = handlerField.FieldType;
-			ParameterExpression[] parameters = handlerType.GetMethod("Invoke").GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+			ParameterInfo[] handled = handlerType.GetMethod("Invoke").GetParameters();
+			ParameterExpression[] parameters = handled.Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
 			Action<object[]> record = args => received = args;
 			Expression body = Expression.Block(
 				Expression.Invoke(Expression.Constant(record), Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))))),
 				Expression.Constant(true));
 			handlerField.SetValue(stub, Expression.Lambda(handlerType, body, parameters).Compile());
 
-			to.Warnings.Clear();
-			bool delivered = (bool)send.Invoke(proxy, new object[] { to.HostID, RmiContext.ReliableSend }.Concat(values).ToArray());
-			if (!delivered || received == null)
+			foreach (MethodInfo send in sends)
 			{
-				failures.Add(name + ": not delivered");
-				continue;
-			}
-			receivedFrom = (HostID)received[0];
-			if (receivedFrom != from.HostID)
-				failures.Add(name + ": came from " + receivedFrom);
-			if (to.Warnings.Count > 0)
-				failures.Add(name + ": " + string.Join("; ", to.Warnings));
-			ParameterInfo[] handled = parameters.Skip(2).Select((p, i) => handlerType.GetMethod("Invoke").GetParameters()[i + 2]).ToArray();
-			for (int i = 0; i < sent.Length; i++)
-			{
-				int at = Array.FindIndex(handled, h => string.Equals(h.Name, sent[i].Name, StringComparison.OrdinalIgnoreCase));
-				if (at < 0) at = i;
-				string d = Difference(values[i], received[at + 2], name + "." + sent[i].Name);
-				if (d != null) failures.Add(d);
+				ParameterInfo[] sent = send.GetParameters().Skip(2).ToArray();
+				object[] values = sent.Select((p, i) => Make(p.ParameterType, seed + i * 100)).ToArray();
+				object target = send.GetParameters()[0].ParameterType == typeof(HostID) ? to.HostID : new[] { to.HostID };
+				received = null;
+				to.Warnings.Clear();
+				bool delivered = (bool)send.Invoke(proxy, new object[] { target, RmiContext.ReliableSend }.Concat(values).ToArray());
+				if (!delivered || received == null)
+				{
+					failures.Add(name + ": not delivered");
+					continue;
+				}
+				if ((HostID)received[0] != from.HostID)
+					failures.Add(name + ": came from " + received[0]);
+				if (to.Warnings.Count > 0)
+					failures.Add(name + ": " + string.Join("; ", to.Warnings));
+				for (int i = 0; i < sent.Length; i++)
+				{
+					int at = Array.FindIndex(handled, h => string.Equals(h.Name, sent[i].Name, StringComparison.OrdinalIgnoreCase));
+					if (at < 0) at = i + 2;
+					string d = Difference(values[i], received[at], name + "." + sent[i].Name);
+					if (d != null) failures.Add(d);
+				}
 			}
 		}
 		return failures;
