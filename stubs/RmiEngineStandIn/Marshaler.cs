@@ -10,29 +10,21 @@ namespace Nettention.Proud
 	public class Marshaler
 	{
 		public static void Write(Message msg, bool value) { msg.Write(value); }
-		public static void Write(Message msg, byte value) { msg.Write(value); }
 		public static void Write(Message msg, sbyte value) { msg.Write(value); }
 		public static void Write(Message msg, short value) { msg.Write(value); }
-		public static void Write(Message msg, ushort value) { msg.Write(value); }
 		public static void Write(Message msg, int value) { msg.Write(value); }
-		public static void Write(Message msg, uint value) { msg.Write(value); }
 		public static void Write(Message msg, long value) { msg.Write(value); }
 		public static void Write(Message msg, float value) { msg.Write(value); }
-		public static void Write(Message msg, double value) { msg.Write(value); }
 		public static void Write(Message msg, string value) { msg.Write(value); }
 		public static void Write(Message msg, Guid value) { msg.Write(value); }
 		public static void Write(Message msg, HostID value) { msg.Write((int)value); }
 
 		public static bool Read(Message msg, out bool value) { return msg.Read(out value); }
-		public static bool Read(Message msg, out byte value) { return msg.Read(out value); }
 		public static bool Read(Message msg, out sbyte value) { return msg.Read(out value); }
 		public static bool Read(Message msg, out short value) { return msg.Read(out value); }
-		public static bool Read(Message msg, out ushort value) { return msg.Read(out value); }
 		public static bool Read(Message msg, out int value) { return msg.Read(out value); }
-		public static bool Read(Message msg, out uint value) { return msg.Read(out value); }
 		public static bool Read(Message msg, out long value) { return msg.Read(out value); }
 		public static bool Read(Message msg, out float value) { return msg.Read(out value); }
-		public static bool Read(Message msg, out double value) { return msg.Read(out value); }
 		public static bool Read(Message msg, out string value) { return msg.Read(out value); }
 		public static bool Read(Message msg, out Guid value) { return msg.Read(out value); }
 

@@ -74,9 +74,7 @@ namespace Nettention.Proud
 		public void Write(int value) { BinaryPrimitives.WriteInt32LittleEndian(Append(4), value); }
 		public void Write(uint value) { BinaryPrimitives.WriteUInt32LittleEndian(Append(4), value); }
 		public void Write(long value) { BinaryPrimitives.WriteInt64LittleEndian(Append(8), value); }
-		public void Write(ulong value) { BinaryPrimitives.WriteUInt64LittleEndian(Append(8), value); }
 		public void Write(float value) { BinaryPrimitives.WriteSingleLittleEndian(Append(4), value); }
-		public void Write(double value) { BinaryPrimitives.WriteDoubleLittleEndian(Append(8), value); }
 		public void Write(Guid value) { value.TryWriteBytes(Append(16)); }
 		public void Write(RmiID value) { Write((ushort)value); }
 
@@ -126,16 +124,13 @@ namespace Nettention.Proud
 		}
 
 		public bool Read(out bool value) { bool ok = Take(1, out var s); value = ok && s[0] != 0; return ok; }
-		public bool Read(out byte value) { bool ok = Take(1, out var s); value = ok ? s[0] : (byte)0; return ok; }
 		public bool Read(out sbyte value) { bool ok = Take(1, out var s); value = ok ? (sbyte)s[0] : (sbyte)0; return ok; }
 		public bool Read(out short value) { bool ok = Take(2, out var s); value = ok ? BinaryPrimitives.ReadInt16LittleEndian(s) : (short)0; return ok; }
 		public bool Read(out ushort value) { bool ok = Take(2, out var s); value = ok ? BinaryPrimitives.ReadUInt16LittleEndian(s) : (ushort)0; return ok; }
 		public bool Read(out int value) { bool ok = Take(4, out var s); value = ok ? BinaryPrimitives.ReadInt32LittleEndian(s) : 0; return ok; }
 		public bool Read(out uint value) { bool ok = Take(4, out var s); value = ok ? BinaryPrimitives.ReadUInt32LittleEndian(s) : 0; return ok; }
 		public bool Read(out long value) { bool ok = Take(8, out var s); value = ok ? BinaryPrimitives.ReadInt64LittleEndian(s) : 0; return ok; }
-		public bool Read(out ulong value) { bool ok = Take(8, out var s); value = ok ? BinaryPrimitives.ReadUInt64LittleEndian(s) : 0; return ok; }
 		public bool Read(out float value) { bool ok = Take(4, out var s); value = ok ? BinaryPrimitives.ReadSingleLittleEndian(s) : 0; return ok; }
-		public bool Read(out double value) { bool ok = Take(8, out var s); value = ok ? BinaryPrimitives.ReadDoubleLittleEndian(s) : 0; return ok; }
 		public bool Read(out Guid value) { bool ok = Take(16, out var s); value = ok ? new Guid(s) : Guid.Empty; return ok; }
 
 		public bool Read(out RmiID value)
