@@ -3,7 +3,6 @@
  * members that src/ uses: the RMI and host IDs, the send and receive contexts, the profiling
  * summaries and the millisecond clock.
  */
-using System;
 using System.Diagnostics;
 
 namespace Nettention.Proud
